@@ -1,0 +1,1140 @@
+using System;
+using DataLayer;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
+
+#nullable disable
+
+namespace CreditManagerApi.Migrations
+{
+    [DbContext(typeof(CreditContext))]
+    [Migration("20250201012110_19")]
+    public partial class AdjustDecimalColumnsAndSeedData : Migration
+    {
+        /// <summary>
+        /// Applies this step: nine money columns across two tables change from numeric(18,2) to
+        /// text, then seeded reference rows get fixed creation and modification timestamps. The
+        /// column changes come first. The data updates only touch audit timestamp columns, so they
+        /// do not depend on the new column types.
+        /// </summary>
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // PostgreSQL converts existing numeric values to their text form, keeping the
+            // two-digit scale. For example, 1500.5 stored as numeric(18,2) becomes '1500.50'. No
+            // default value is given for the new text column, so the old 0.00 default is not
+            // carried over as a text default.
+            migrationBuilder.AlterColumn<string>(
+                name: "ValorTarjeta",
+                table: "DetalleConsumos",
+                type: "text",
+                nullable: true,
+                oldClrType: typeof(decimal),
+                oldType: "numeric(18,2)",
+                oldNullable: true,
+                oldDefaultValue: 0.00m);
+
+            // Stays nullable like before, so rows that held NULL keep NULL rather than an empty
+            // string or '0.00'.
+            migrationBuilder.AlterColumn<string>(
+                name: "ValorFirmaE",
+                table: "DetalleConsumos",
+                type: "text",
+                nullable: true,
+                oldClrType: typeof(decimal),
+                oldType: "numeric(18,2)",
+                oldNullable: true,
+                oldDefaultValue: 0.00m);
+
+            migrationBuilder.AlterColumn<string>(
+                name: "ValorAval",
+                table: "DetalleConsumos",
+                type: "text",
+                nullable: true,
+                oldClrType: typeof(decimal),
+                oldType: "numeric(18,2)",
+                oldNullable: true,
+                oldDefaultValue: 0.00m);
+
+            // Required both before and after. Every existing row already holds a number, so each
+            // converts to a non-null string. New inserts must now supply the text value
+            // themselves.
+            migrationBuilder.AlterColumn<string>(
+                name: "MontoCuotas",
+                table: "DetalleConsumos",
+                type: "text",
+                nullable: false,
+                oldClrType: typeof(decimal),
+                oldType: "numeric(18,2)",
+                oldDefaultValue: 0.00m);
+
+            // Once this column is text, SQL comparisons and ORDER BY on it follow string order,
+            // not numeric order. For example, '100.00' sorts before '20.00'. Arithmetic needs an
+            // explicit cast back to numeric.
+            migrationBuilder.AlterColumn<string>(
+                name: "MontoConsumo",
+                table: "DetalleConsumos",
+                type: "text",
+                nullable: false,
+                oldClrType: typeof(decimal),
+                oldType: "numeric(18,2)",
+                oldDefaultValue: 0.00m);
+
+            // Same numeric-to-text change as on DetalleConsumos. Optionality is preserved for this
+            // table's nullable amounts.
+            migrationBuilder.AlterColumn<string>(
+                name: "ValorPendiente",
+                table: "CobroTrabajadores",
+                type: "text",
+                nullable: true,
+                oldClrType: typeof(decimal),
+                oldType: "numeric(18,2)",
+                oldNullable: true,
+                oldDefaultValue: 0.00m);
+
+            migrationBuilder.AlterColumn<string>(
+                name: "ValorPago",
+                table: "CobroTrabajadores",
+                type: "text",
+                nullable: true,
+                oldClrType: typeof(decimal),
+                oldType: "numeric(18,2)",
+                oldNullable: true,
+                oldDefaultValue: 0.00m);
+
+            // Required column. This keeps the same non-null rule as MontoCuota below.
+            migrationBuilder.AlterColumn<string>(
+                name: "MontoCuotaSinIntereses",
+                table: "CobroTrabajadores",
+                type: "text",
+                nullable: false,
+                oldClrType: typeof(decimal),
+                oldType: "numeric(18,2)",
+                oldDefaultValue: 0.00m);
+
+            migrationBuilder.AlterColumn<string>(
+                name: "MontoCuota",
+                table: "CobroTrabajadores",
+                type: "text",
+                nullable: false,
+                oldClrType: typeof(decimal),
+                oldType: "numeric(18,2)",
+                oldDefaultValue: 0.00m);
+
+            // Each UpdateData issues an UPDATE matched on the Id key. If no row has that Id, zero
+            // rows change and the step still succeeds without inserting anything.
+            migrationBuilder.UpdateData(
+                table: "Bancos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-1462-be9a-905326714782"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 30, DateTimeKind.Unspecified).AddTicks(5247), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 30, DateTimeKind.Unspecified).AddTicks(5244), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // When two columns are set at once, the values array pairs with the columns array by
+            // position. The first value goes to FechaCreacion and the second to FechaModificacion.
+            migrationBuilder.UpdateData(
+                table: "DeduccionesLegales",
+                keyColumn: "Id",
+                keyValue: new Guid("7c624e4d-a710-41a7-8902-bf3e05c35311"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(9276), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(9276), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // Departamentos rows get only FechaCreacion. Their FechaModificacion, if any, is left
+            // as it was.
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55179"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2327), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55180"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2330), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55181"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2332), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55182"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2335), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55183"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2337), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55184"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2340), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55185"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2341), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55186"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2343), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55187"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2345), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55188"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2348), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55189"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2349), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55190"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2351), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55191"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2353), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55192"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2355), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55193"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2357), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55194"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2359), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55195"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2360), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55196"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2363), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55197"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2365), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55198"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2367), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55199"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2368), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55200"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2370), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55201"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2372), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55202"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2374), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55203"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2376), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55204"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2377), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55205"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2379), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55206"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2381), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55207"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2383), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55208"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2385), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55209"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2386), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55210"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2388), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55211"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(2390), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // Single seeded row. Both timestamps get the same instant here.
+            migrationBuilder.UpdateData(
+                table: "EmpresaMaestras",
+                keyColumn: "Id",
+                keyValue: new Guid("7c624e4d-a710-41a7-8902-bf3e05c35219"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 41, DateTimeKind.Unspecified).AddTicks(6740), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 41, DateTimeKind.Unspecified).AddTicks(6740), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // Millisecond 107 here versus 30–85 elsewhere. Each table's group shares one
+            // millisecond value and differs only in the added ticks.
+            migrationBuilder.UpdateData(
+                table: "EstadoCobroPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-705326114702"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 107, DateTimeKind.Unspecified).AddTicks(2143), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCobroPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-705326114791"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 107, DateTimeKind.Unspecified).AddTicks(2147), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e915-5462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 85, DateTimeKind.Unspecified).AddTicks(3399), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-1462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 85, DateTimeKind.Unspecified).AddTicks(3448), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4162-be9a-905316714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 85, DateTimeKind.Unspecified).AddTicks(3451), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be2a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 85, DateTimeKind.Unspecified).AddTicks(3453), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be2a-915326714784"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 85, DateTimeKind.Unspecified).AddTicks(3456), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-805326734783"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 85, DateTimeKind.Unspecified).AddTicks(3466), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-901321784782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 85, DateTimeKind.Unspecified).AddTicks(3462), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-905326714789"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 85, DateTimeKind.Unspecified).AddTicks(3458), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-905326734782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 85, DateTimeKind.Unspecified).AddTicks(3464), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-905326784782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 85, DateTimeKind.Unspecified).AddTicks(3460), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be8a-901326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 85, DateTimeKind.Unspecified).AddTicks(3468), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be8a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 85, DateTimeKind.Unspecified).AddTicks(3470), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 80, DateTimeKind.Unspecified).AddTicks(3125), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 80, DateTimeKind.Unspecified).AddTicks(3122), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 80, DateTimeKind.Unspecified).AddTicks(3119), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Generos",
+                keyColumn: "Id",
+                keyValue: new Guid("98d5f7a2-08f5-41b8-bae2-998b0dbcb930"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(1473), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Generos",
+                keyColumn: "Id",
+                keyValue: new Guid("e4b38d68-d888-4b60-9e22-774b12f55b81"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(1471), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The Municipios updates are keyed by Guid, not ordered by tick value. Their order has
+            // no effect because each statement touches a different row.
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("019c3e17-9ad2-4f19-87c4-f06cf229a1f2"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3345), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("02315109-59f8-40fa-fa0c-06f5f8f5070b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3407), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("1352621a-6af9-41fb-0b1d-17f6f9f6181c"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3409), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("2463732b-7bfa-42fc-1c2e-28f7faf7292d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3412), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("3574843c-8cfb-43fd-2d3f-39f8fbf83a3e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3414), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("3a6d9d2a-9e72-4e77-90a7-7e437dab0f8a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3329), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("3f9c47d2-997d-4fe5-8d1b-1be531aa6ec9"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3318), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("4685954d-9dfc-45fe-3e40-4af9fcf94b4f"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3416), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("47f0d1b4-daf0-4d72-a3f0-9e76dab6db08"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3332), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("5796a65e-aefd-46ff-4f51-5b0afdf05c60"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3419), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("5a4e7fbe-4b94-4d0b-8e91-36b2e4a7fd87"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3334), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("68a7b76f-b0fe-4700-5062-6c1b0ff16d71"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3421), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("6a7f8db8-b3c9-49b4-b2c8-71e79b6e9c1d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3336), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c35219"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3303), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("79b8c880-c1ff-4811-6173-7d2c10f27e82"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3423), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("7b8c8fb1-d1b0-49b8-a1b2-c9e3d8b6a2a4"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3338), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("8c9d9ea2-e2d1-49c2-b3b9-9d1e0ab7b0f5"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3341), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("9dadbfb3-f3e1-4da5-a4b5-bc8a2c3d0a7b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3343), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("af5e4f29-0a88-4d1e-8259-8f13b3b8784b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3315), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("afcb60a5-c3f0-46fc-a30e-054b8585bb79"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3284), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("b8dd60bb-9b72-4d13-918f-776d8c48f60a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3286), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("bf1f1ed5-15f3-4cb7-b6c8-d2e1f4e1c5d7"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3348), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("c1f3d850-d2e4-44c7-8ff9-1a7d457b9839"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3275), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("c6164de1-44f7-49fa-9f6e-34e6fb0be6eb"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3294), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("c7a1fb0c-14f8-4c98-a481-26f8c1a8d54a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3320), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("cb9347d9-9ad1-45e5-88d1-f55f83b5fa5b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3301), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("cf2f2fe6-26f4-4dc8-c7d9-e3f2f5f2d6e8"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3350), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("d2e6b9f8-93f9-4a61-ae4c-6c37b1ef4c17"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3279), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("d3795fd2-789b-4c4c-8d41-1b786b762c75"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3296), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("d85d6c7e-8423-4704-90d7-2bf23d81c1c1"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3282), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("dbba8c8f-66f6-42f4-8e2b-949b344d5e47"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3322), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("dfad7cb2-bac4-4954-8883-7fb3e58f7654"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3306), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e03f30f7-37f6-4ed9-d8ea-f4f3f6f3e7f9"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3352), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e2f06bc1-88c5-46d4-989e-2171e8f13367"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3289), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e391edb1-5e89-45d3-8109-70762fc2f06d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3325), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e8b8b6cf-7097-4678-90b1-40888bb6069a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3308), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("ea628d74-3cfb-44e2-8a5c-6b4786d1aeb4"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3299), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f14041f8-48f7-4fe9-e9fb-f5f4f7f4f8fa"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3405), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f5427102-fd1f-49f7-9284-815f6d2b1760"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3292), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f5b97f95-2395-4269-8174-5a330e40c3cf"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3310), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f6cf7d2e-4533-4e4a-93a2-99ae8d2d3a2e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3327), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("fa3a89a8-50a1-47a7-bf45-76d1e5ab8f80"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(3313), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // Both audit columns are set. The two values differ by a few ticks rather than being
+            // identical.
+            migrationBuilder.UpdateData(
+                table: "NivelesRiesgos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714708"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(2243), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(2229), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905316714794"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(2325), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(2317), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(2315), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(2310), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714792"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(2321), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(2319), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714794"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(2323), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // AddTicks(57) adds 5.7 microseconds, so these Subscripciones values sit just after
+            // the 33 ms mark.
+            migrationBuilder.UpdateData(
+                table: "Subscripciones",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-1462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(57), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Subscripciones",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-2462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(60), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Subscripciones",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-3462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(62), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Subscripciones",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be9a-805326714793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(66), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Subscripciones",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be9a-905326714793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(64), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoConsumos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326114708"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 30, DateTimeKind.Unspecified).AddTicks(2613), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoConsumos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326114791"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 30, DateTimeKind.Unspecified).AddTicks(2622), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoConsumos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326114798"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 30, DateTimeKind.Unspecified).AddTicks(2619), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // TipoContratos updates set both timestamps in one statement per row.
+            migrationBuilder.UpdateData(
+                table: "TipoContratos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905321714701"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(8204), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(8204), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoContratos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905321714703"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(8207), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(8207), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoContratos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905321714704"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(8209), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(8210), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoContratos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905321714705"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(8213), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(8213), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoContratos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905321714708"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(8196), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(8197), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoContratos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905321714798"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(8200), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 64, DateTimeKind.Unspecified).AddTicks(8201), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoCuentas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714708"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 30, DateTimeKind.Unspecified).AddTicks(4350), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 30, DateTimeKind.Unspecified).AddTicks(4346), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoCuentas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714798"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 30, DateTimeKind.Unspecified).AddTicks(4353), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 30, DateTimeKind.Unspecified).AddTicks(4352), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("2f5c42c2-4f7a-4a23-a3a3-9b4e2c57b4c1"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(1486), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(1483), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("3b2c5b55-63db-4f6c-8993-6b8f1e2a4c0d"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(1489), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(1486), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("3d1c50c2-8cdd-4c94-91bb-1a82b621c73e"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(1467), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(1461), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("61f2fda6-fbd2-48cc-8be0-4db11b3ab49e"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(1482), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(1469), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("ad6b5d5f-4b1d-4c8a-c3b1-4e5c2a3b6d7e"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(1491), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(1489), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoEmpresas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326711780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(717), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoEmpresas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326712780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(714), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoEmpresas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326718793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 34, DateTimeKind.Unspecified).AddTicks(719), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // Only one TipoPagoTrabajadores row is updated. Other rows in that table keep their
+            // existing timestamps.
+            migrationBuilder.UpdateData(
+                table: "TipoPagoTrabajadores",
+                keyColumn: "Id",
+                keyValue: new Guid("a45b68c2-7d8f-4f63-bc6d-6bda0f6a1d6e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 107, DateTimeKind.Unspecified).AddTicks(1361), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("a45b68c2-7d8f-4f62-bc6d-6bda0f6a1d6e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 80, DateTimeKind.Unspecified).AddTicks(3891), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("b14f58f4-5c5d-4b91-8a54-7c0f0cb9e3bc"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 80, DateTimeKind.Unspecified).AddTicks(3888), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("c63f88d9-90ec-4e6b-9b29-fac76bfe8d70"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 80, DateTimeKind.Unspecified).AddTicks(3893), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326711980"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 80, DateTimeKind.Unspecified).AddTicks(4538), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326717993"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 80, DateTimeKind.Unspecified).AddTicks(4543), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326718993"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 80, DateTimeKind.Unspecified).AddTicks(4541), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(9885), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(9883), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(9881), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714789"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(9878), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 33, DateTimeKind.Unspecified).AddTicks(9886), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // Only this user row is touched. Users not listed here keep their current audit
+            // timestamps.
+            migrationBuilder.UpdateData(
+                table: "Usuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55180"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 59, DateTimeKind.Unspecified).AddTicks(6291), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2025, 2, 1, 1, 21, 8, 59, DateTimeKind.Unspecified).AddTicks(6291), new TimeSpan(0, 0, 0, 0, 0)) });
+        }
+    }
+}

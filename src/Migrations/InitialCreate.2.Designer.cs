@@ -1,0 +1,17 @@
+using DataLayer;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
+
+#nullable disable
+
+namespace CreditManagerApi.Migrations
+{
+    [DbContext(typeof(CreditContext))]
+    [Migration("20241001231418_InitialCreate")]
+    public partial class InitialCreate : Migration
+    {
+    }
+}

@@ -1,0 +1,1080 @@
+#nullable disable
+
+using System;
+using DataLayer;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace CreditManagerApi.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(CreditContext))]
+    [Migration("20241204163659_14")]
+    public partial class SeedReferenceData : Migration
+    {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // The offset is TimeSpan zero on purpose. The Npgsql provider stores DateTimeOffset in
+            // timestamp with time zone columns and rejects values whose offset is not zero, so
+            // every value here is written as UTC. Keep the offset at zero if you edit any of these
+            // values. AddTicks adds 100-nanosecond units on top of the whole milliseconds. For
+            // example, 297 ms plus 8974 ticks (0.8974 ms) gives 16:36:56.2978974 UTC. The
+            // DateTimeKind.Unspecified value only supplies the clock reading; the TimeSpan
+            // argument decides the instant.
+            migrationBuilder.UpdateData(
+                table: "Bancos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-1462-be9a-905326714782"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 297, DateTimeKind.Unspecified).AddTicks(8974), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 297, DateTimeKind.Unspecified).AddTicks(8972), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // This update is keyed by Id alone. If no DeduccionesLegales row has this Id, the
+            // UPDATE changes nothing and the row is not created.
+            migrationBuilder.UpdateData(
+                table: "DeduccionesLegales",
+                keyColumn: "Id",
+                keyValue: new Guid("7c624e4d-a710-41a7-8902-bf3e05c35311"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 336, DateTimeKind.Unspecified).AddTicks(3534), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 336, DateTimeKind.Unspecified).AddTicks(3534), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // From here on, the Departamentos updates set only FechaCreacion through the
+            // single-column overload, so FechaModificacion on these rows keeps its current value.
+            // The keys run in sequence from ...55179 to ...55211, and the ticks rise with them,
+            // about 2 to 3 ticks per row.
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55179"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4974), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The same Guid is the key of the Usuarios row updated at the end of this method. Keys
+            // only need to be unique within one table, so each update touches a separate row.
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55180"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4979), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55181"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4981), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55182"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4984), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55183"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4986), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55184"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4989), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55185"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4992), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55186"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4994), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55187"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4997), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55188"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5000), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55189"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5002), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55190"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5004), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55191"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5007), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55192"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5009), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55193"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5011), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55194"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5014), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55195"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5016), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55196"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5020), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55197"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5022), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The step from 5022 to 5030 ticks is larger than the usual 2 to 3 ticks. It is still
+            // under a microsecond, because 8 ticks is 0.8 µs.
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55198"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5030), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55199"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5033), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55200"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5035), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55201"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5038), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55202"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5040), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55203"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5043), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55204"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5045), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55205"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5047), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55206"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5050), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55207"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5052), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55208"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5054), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55209"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5056), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55210"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5059), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55211"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(5061), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // EmpresaMaestras is one of the few tables that also gets FechaModificacion. Here the
+            // second value is 2 ticks later than the first.
+            migrationBuilder.UpdateData(
+                table: "EmpresaMaestras",
+                keyColumn: "Id",
+                keyValue: new Guid("7c624e4d-a710-41a7-8902-bf3e05c35219"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 309, DateTimeKind.Unspecified).AddTicks(7846), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 309, DateTimeKind.Unspecified).AddTicks(7848), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // EstadoCobroPagos falls at 380 ms, the latest millisecond in this method, and its two
+            // rows are 2 ticks apart.
+            migrationBuilder.UpdateData(
+                table: "EstadoCobroPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-705326114702"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 380, DateTimeKind.Unspecified).AddTicks(4731), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCobroPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-705326114791"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 380, DateTimeKind.Unspecified).AddTicks(4733), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The EstadoCreditos rows are listed in key order, not in timestamp order. For
+            // example, ...be7a-805326734783 gets 9951 ticks while keys listed after it get 9919 to
+            // 9924. Do not expect the timestamps to follow the order of the statements.
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e915-5462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 356, DateTimeKind.Unspecified).AddTicks(9904), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The same Guid is also the key in Bancos and in Subscripciones. Each UpdateData names
+            // its own table, so only the EstadoCreditos row with this Id is changed.
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-1462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 356, DateTimeKind.Unspecified).AddTicks(9909), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4162-be9a-905316714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 356, DateTimeKind.Unspecified).AddTicks(9912), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be2a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 356, DateTimeKind.Unspecified).AddTicks(9914), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be2a-915326714784"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 356, DateTimeKind.Unspecified).AddTicks(9916), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-805326734783"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 356, DateTimeKind.Unspecified).AddTicks(9951), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-901321784782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 356, DateTimeKind.Unspecified).AddTicks(9923), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-905326714789"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 356, DateTimeKind.Unspecified).AddTicks(9919), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-905326734782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 356, DateTimeKind.Unspecified).AddTicks(9924), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-905326784782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 356, DateTimeKind.Unspecified).AddTicks(9921), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be8a-901326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 356, DateTimeKind.Unspecified).AddTicks(9953), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be8a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 356, DateTimeKind.Unspecified).AddTicks(9955), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The EstadoSolicitudes keys are also keys in Roles and TipoUsuarios. The timestamps
+            // fall as the keys rise: 7524, 7520, 7515.
+            migrationBuilder.UpdateData(
+                table: "EstadoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 351, DateTimeKind.Unspecified).AddTicks(7524), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 351, DateTimeKind.Unspecified).AddTicks(7520), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 351, DateTimeKind.Unspecified).AddTicks(7515), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // Generos only gets FechaCreacion. The two rows are 2 ticks apart at 300 ms.
+            migrationBuilder.UpdateData(
+                table: "Generos",
+                keyColumn: "Id",
+                keyValue: new Guid("98d5f7a2-08f5-41b8-bae2-998b0dbcb930"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 300, DateTimeKind.Unspecified).AddTicks(2236), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Generos",
+                keyColumn: "Id",
+                keyValue: new Guid("e4b38d68-d888-4b60-9e22-774b12f55b81"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 300, DateTimeKind.Unspecified).AddTicks(2234), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The Municipios updates are listed in ascending Guid text order, but their ticks
+            // range from 6000 to 6174 in no matching order. Every value falls within 301 ms, so
+            // any two rows differ by under 20 µs.
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("019c3e17-9ad2-4f19-87c4-f06cf229a1f2"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6090), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("02315109-59f8-40fa-fa0c-06f5f8f5070b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6152), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("1352621a-6af9-41fb-0b1d-17f6f9f6181c"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6155), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("2463732b-7bfa-42fc-1c2e-28f7faf7292d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6158), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("3574843c-8cfb-43fd-2d3f-39f8fbf83a3e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6162), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("3a6d9d2a-9e72-4e77-90a7-7e437dab0f8a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6070), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("3f9c47d2-997d-4fe5-8d1b-1be531aa6ec9"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6055), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("4685954d-9dfc-45fe-3e40-4af9fcf94b4f"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6165), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("47f0d1b4-daf0-4d72-a3f0-9e76dab6db08"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6073), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("5796a65e-aefd-46ff-4f51-5b0afdf05c60"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6168), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("5a4e7fbe-4b94-4d0b-8e91-36b2e4a7fd87"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6076), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("68a7b76f-b0fe-4700-5062-6c1b0ff16d71"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6171), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("6a7f8db8-b3c9-49b4-b2c8-71e79b6e9c1d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6078), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // This Municipios key is similar to the Departamentos and EmpresaMaestras keys, but it
+            // is a different value and it belongs to this table only.
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c35219"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6035), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("79b8c880-c1ff-4811-6173-7d2c10f27e82"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6174), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("7b8c8fb1-d1b0-49b8-a1b2-c9e3d8b6a2a4"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6082), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("8c9d9ea2-e2d1-49c2-b3b9-9d1e0ab7b0f5"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6085), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("9dadbfb3-f3e1-4da5-a4b5-bc8a2c3d0a7b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6087), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("af5e4f29-0a88-4d1e-8259-8f13b3b8784b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6050), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("afcb60a5-c3f0-46fc-a30e-054b8585bb79"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6011), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("b8dd60bb-9b72-4d13-918f-776d8c48f60a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6014), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("bf1f1ed5-15f3-4cb7-b6c8-d2e1f4e1c5d7"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6093), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("c1f3d850-d2e4-44c7-8ff9-1a7d457b9839"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6000), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("c6164de1-44f7-49fa-9f6e-34e6fb0be6eb"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6023), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("c7a1fb0c-14f8-4c98-a481-26f8c1a8d54a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6058), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("cb9347d9-9ad1-45e5-88d1-f55f83b5fa5b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6032), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("cf2f2fe6-26f4-4dc8-c7d9-e3f2f5f2d6e8"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6096), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("d2e6b9f8-93f9-4a61-ae4c-6c37b1ef4c17"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6005), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("d3795fd2-789b-4c4c-8d41-1b786b762c75"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6025), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("d85d6c7e-8423-4704-90d7-2bf23d81c1c1"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6008), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("dbba8c8f-66f6-42f4-8e2b-949b344d5e47"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6061), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("dfad7cb2-bac4-4954-8883-7fb3e58f7654"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6038), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e03f30f7-37f6-4ed9-d8ea-f4f3f6f3e7f9"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6100), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e2f06bc1-88c5-46d4-989e-2171e8f13367"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6017), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e391edb1-5e89-45d3-8109-70762fc2f06d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6064), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e8b8b6cf-7097-4678-90b1-40888bb6069a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6040), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("ea628d74-3cfb-44e2-8a5c-6b4786d1aeb4"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6029), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f14041f8-48f7-4fe9-e9fb-f5f4f7f4f8fa"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6149), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f5427102-fd1f-49f7-9284-815f6d2b1760"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6020), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f5b97f95-2395-4269-8174-5a330e40c3cf"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6044), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f6cf7d2e-4533-4e4a-93a2-99ae8d2d3a2e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6067), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("fa3a89a8-50a1-47a7-bf45-76d1e5ab8f80"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(6046), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The second value, FechaModificacion, is 15 ticks (1.5 µs) earlier than
+            // FechaCreacion. No ordering between the two columns is enforced here.
+            migrationBuilder.UpdateData(
+                table: "NivelesRiesgos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714708"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 335, DateTimeKind.Unspecified).AddTicks(6132), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 335, DateTimeKind.Unspecified).AddTicks(6117), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // The Roles rows get FechaCreacion at 300 ms, with ticks between 3026 and 3042. Their
+            // keys also appear in EstadoSolicitudes and TipoUsuarios, and each table's row is
+            // updated on its own.
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 300, DateTimeKind.Unspecified).AddTicks(3036), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 300, DateTimeKind.Unspecified).AddTicks(3034), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 300, DateTimeKind.Unspecified).AddTicks(3026), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714792"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 300, DateTimeKind.Unspecified).AddTicks(3040), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 300, DateTimeKind.Unspecified).AddTicks(3038), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714794"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 300, DateTimeKind.Unspecified).AddTicks(3042), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // AddTicks(876) is 0.0876 ms, which gives 16:36:56.3000876 UTC. The tick count has
+            // fewer digits here, but it is still added to the whole 300 ms.
+            migrationBuilder.UpdateData(
+                table: "Subscripciones",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-1462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 300, DateTimeKind.Unspecified).AddTicks(876), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Subscripciones",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-2462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 300, DateTimeKind.Unspecified).AddTicks(880), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Subscripciones",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-3462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 300, DateTimeKind.Unspecified).AddTicks(882), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // These two Subscripciones keys differ only in the "8" and "9" before "05326714793".
+            // They are separate rows, and their timestamps are 1 tick apart, 885 and 884.
+            migrationBuilder.UpdateData(
+                table: "Subscripciones",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be9a-805326714793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 300, DateTimeKind.Unspecified).AddTicks(885), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Subscripciones",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be9a-905326714793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 300, DateTimeKind.Unspecified).AddTicks(884), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // TipoConsumos, at 297 ms, is among the earliest timestamps in this method, together
+            // with Bancos and TipoCuentas.
+            migrationBuilder.UpdateData(
+                table: "TipoConsumos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326114708"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 297, DateTimeKind.Unspecified).AddTicks(6714), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoConsumos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326114791"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 297, DateTimeKind.Unspecified).AddTicks(6722), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoConsumos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326114798"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 297, DateTimeKind.Unspecified).AddTicks(6719), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // For every TipoContratos row, FechaModificacion is 1 to 4 ticks after FechaCreacion.
+            // Both values stay within 336 ms.
+            migrationBuilder.UpdateData(
+                table: "TipoContratos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905321714701"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 336, DateTimeKind.Unspecified).AddTicks(2279), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 336, DateTimeKind.Unspecified).AddTicks(2280), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoContratos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905321714703"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 336, DateTimeKind.Unspecified).AddTicks(2282), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 336, DateTimeKind.Unspecified).AddTicks(2283), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoContratos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905321714704"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 336, DateTimeKind.Unspecified).AddTicks(2285), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 336, DateTimeKind.Unspecified).AddTicks(2286), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoContratos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905321714705"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 336, DateTimeKind.Unspecified).AddTicks(2289), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 336, DateTimeKind.Unspecified).AddTicks(2290), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // This row has the lowest tick count of the TipoContratos group (2266), even though it
+            // comes fifth in the list.
+            migrationBuilder.UpdateData(
+                table: "TipoContratos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905321714708"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 336, DateTimeKind.Unspecified).AddTicks(2266), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 336, DateTimeKind.Unspecified).AddTicks(2267), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoContratos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905321714798"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 336, DateTimeKind.Unspecified).AddTicks(2272), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 336, DateTimeKind.Unspecified).AddTicks(2276), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // In both TipoCuentas rows, FechaModificacion is 1 to 3 ticks earlier than
+            // FechaCreacion.
+            migrationBuilder.UpdateData(
+                table: "TipoCuentas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714708"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 297, DateTimeKind.Unspecified).AddTicks(8239), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 297, DateTimeKind.Unspecified).AddTicks(8236), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoCuentas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714798"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 297, DateTimeKind.Unspecified).AddTicks(8242), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 297, DateTimeKind.Unspecified).AddTicks(8241), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // FechaModificacion is 16 ticks (1.6 µs) earlier than FechaCreacion here. In the other
+            // TipoDocumentos rows the gap is 2 to 6 ticks.
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("2f5c42c2-4f7a-4a23-a3a3-9b4e2c57b4c1"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4108), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4092), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("3b2c5b55-63db-4f6c-8993-6b8f1e2a4c0d"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4112), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4109), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("3d1c50c2-8cdd-4c94-91bb-1a82b621c73e"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4086), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4080), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("61f2fda6-fbd2-48cc-8be0-4db11b3ab49e"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4091), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4089), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("ad6b5d5f-4b1d-4c8a-c3b1-4e5c2a3b6d7e"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4115), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(4112), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // TipoEmpresas only gets FechaCreacion, with ticks between 3178 and 3188 at 301 ms.
+            migrationBuilder.UpdateData(
+                table: "TipoEmpresas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326711780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(3184), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoEmpresas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326712780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(3178), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoEmpresas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326718793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(3188), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The TipoPagoTrabajadores keys look almost like the TipoPagos keys below but differ
+            // in one digit ("4f63" against "4f62", "4b92" against "4b91"). Each is keyed in its
+            // own table.
+            migrationBuilder.UpdateData(
+                table: "TipoPagoTrabajadores",
+                keyColumn: "Id",
+                keyValue: new Guid("a45b68c2-7d8f-4f63-bc6d-6bda0f6a1d6e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 380, DateTimeKind.Unspecified).AddTicks(3844), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoPagoTrabajadores",
+                keyColumn: "Id",
+                keyValue: new Guid("b14f58f4-5c5d-4b92-8a54-7c0f0cb9e3bc"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 380, DateTimeKind.Unspecified).AddTicks(3839), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The TipoPagos values fall at 351 ms, the same millisecond as EstadoSolicitudes and
+            // TipoSolicitudes.
+            migrationBuilder.UpdateData(
+                table: "TipoPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("a45b68c2-7d8f-4f62-bc6d-6bda0f6a1d6e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 351, DateTimeKind.Unspecified).AddTicks(8749), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("b14f58f4-5c5d-4b91-8a54-7c0f0cb9e3bc"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 351, DateTimeKind.Unspecified).AddTicks(8745), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("c63f88d9-90ec-4e6b-9b29-fac76bfe8d70"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 351, DateTimeKind.Unspecified).AddTicks(8753), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The TipoSolicitudes rows get FechaCreacion only, with ticks between 9666 and 9672.
+            migrationBuilder.UpdateData(
+                table: "TipoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326711980"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 351, DateTimeKind.Unspecified).AddTicks(9666), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326717993"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 351, DateTimeKind.Unspecified).AddTicks(9672), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326718993"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 351, DateTimeKind.Unspecified).AddTicks(9670), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The TipoUsuarios keys overlap with the Roles and EstadoSolicitudes keys. Each update
+            // is limited to its own table by the table argument.
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(2218), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(2216), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(2213), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714789"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(2207), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 301, DateTimeKind.Unspecified).AddTicks(2220), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The Usuarios row gets the same timestamp in both columns: 330 ms plus 9830 ticks
+            // gives 16:36:56.3309830 UTC. Only these two columns are changed; no other column of
+            // the row is touched.
+            migrationBuilder.UpdateData(
+                table: "Usuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55180"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 330, DateTimeKind.Unspecified).AddTicks(9830), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 12, 4, 16, 36, 56, 330, DateTimeKind.Unspecified).AddTicks(9830), new TimeSpan(0, 0, 0, 0, 0)) });
+        }
+    }
+}

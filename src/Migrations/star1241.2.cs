@@ -1,0 +1,884 @@
+using System;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+
+namespace CreditManagerApi.Migrations
+{
+    /// <inheritdoc />
+    public partial class star1241 : Migration
+    {
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            // Columns are dropped before any seed row is touched, and whatever values they hold
+            // are discarded. Applying the migration forward again recreates the columns but not
+            // their contents.
+            migrationBuilder.DropColumn(
+                name: "NumSolicitud",
+                table: "Solicitudes");
+
+            // A separate drop from the one above. Each DropColumn names exactly one column on one
+            // table, so reverting only one of the two columns means deleting only its call.
+            migrationBuilder.DropColumn(
+                name: "NumCredito",
+                table: "Creditos");
+
+            // Every UpdateData below finds its row by the Guid in Id and rewrites FechaCreacion.
+            // The key must equal the seeded Id exactly, or the statement targets a different row
+            // or none. AddTicks adds 100-nanosecond ticks below the millisecond, so AddTicks(3174)
+            // on top of 618 ms gives 618.3174 ms. A TimeSpan of zero sets the offset to UTC.
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55179"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3174), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // This key differs from the previous one only in its final digits. The Departamentos
+            // Ids run in sequence, so a typo here would still parse as a valid Guid.
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55180"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3177), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55181"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3179), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55182"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3182), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55183"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3183), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The tick values follow generation order, not key order. The jump from 3183 to 3202
+            // here is part of the stored value and must be kept as written.
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55184"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3202), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55185"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3205), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55186"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3206), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55187"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3208), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55188"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3211), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55189"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3213), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55190"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3215), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55191"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3217), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55192"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3219), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55193"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3220), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55194"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3222), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55195"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3224), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55196"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3226), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55197"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3228), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55198"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3230), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55199"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3232), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55200"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3234), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The tick value jumps from 3234 to 3270 at this row. Copy it exactly as it stands.
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55201"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3270), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55202"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3272), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55203"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3274), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55204"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3276), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55205"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3277), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55206"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3279), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55207"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3281), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55208"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3283), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55209"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3285), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55210"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3287), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55211"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(3288), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // EmpresaMaestras is one of only two tables here that reset two columns. Both get the
+            // identical value, so creation and modification agree after rollback. The columns and
+            // values arrays pair by position, so their order must stay aligned.
+            migrationBuilder.UpdateData(
+                table: "EmpresaMaestras",
+                keyColumn: "Id",
+                keyValue: new Guid("7c624e4d-a710-41a7-8902-bf3e05c35219"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 623, DateTimeKind.Unspecified).AddTicks(8931), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 623, DateTimeKind.Unspecified).AddTicks(8931), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // In the EstadoCreditos keys the distinguishing digits sit in different groups, not at
+            // the end. Compare the whole Guid when matching a row. Ticks here are out of key order
+            // too: 3850 appears before 3844.
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e915-5462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 638, DateTimeKind.Unspecified).AddTicks(3834), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-1462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 638, DateTimeKind.Unspecified).AddTicks(3838), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4162-be9a-905316714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 638, DateTimeKind.Unspecified).AddTicks(3840), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be2a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 638, DateTimeKind.Unspecified).AddTicks(3842), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-901321784782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 638, DateTimeKind.Unspecified).AddTicks(3850), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-905326714789"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 638, DateTimeKind.Unspecified).AddTicks(3844), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-905326734782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 638, DateTimeKind.Unspecified).AddTicks(3852), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-905326784782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 638, DateTimeKind.Unspecified).AddTicks(3847), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be8a-901326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 638, DateTimeKind.Unspecified).AddTicks(3855), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be8a-901326714785"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 638, DateTimeKind.Unspecified).AddTicks(3857), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be8a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 638, DateTimeKind.Unspecified).AddTicks(3859), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // EstadoSolicitudes, Roles and TipoUsuarios share some Id values with each other. Each
+            // is keyed only within its own table, so the table name is what tells them apart.
+            migrationBuilder.UpdateData(
+                table: "EstadoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 634, DateTimeKind.Unspecified).AddTicks(5286), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 634, DateTimeKind.Unspecified).AddTicks(5283), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 634, DateTimeKind.Unspecified).AddTicks(5280), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // Both Generos rows fall in the 617 ms group, the earliest of the restored values.
+            // Here 617 ms plus 1978 ticks gives 617.1978 ms.
+            migrationBuilder.UpdateData(
+                table: "Generos",
+                keyColumn: "Id",
+                keyValue: new Guid("98d5f7a2-08f5-41b8-bae2-998b0dbcb930"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 617, DateTimeKind.Unspecified).AddTicks(1978), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Generos",
+                keyColumn: "Id",
+                keyValue: new Guid("e4b38d68-d888-4b60-9e22-774b12f55b81"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 617, DateTimeKind.Unspecified).AddTicks(1975), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // Municipios Ids do not follow the Departamentos sequence. Each row's value still has
+            // to be restored individually by its own key.
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("019c3e17-9ad2-4f19-87c4-f06cf229a1f2"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4212), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("02315109-59f8-40fa-fa0c-06f5f8f5070b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4224), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("1352621a-6af9-41fb-0b1d-17f6f9f6181c"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4227), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("2463732b-7bfa-42fc-1c2e-28f7faf7292d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4229), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("3574843c-8cfb-43fd-2d3f-39f8fbf83a3e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4232), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("3a6d9d2a-9e72-4e77-90a7-7e437dab0f8a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4196), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("3f9c47d2-997d-4fe5-8d1b-1be531aa6ec9"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4133), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("4685954d-9dfc-45fe-3e40-4af9fcf94b4f"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4234), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("47f0d1b4-daf0-4d72-a3f0-9e76dab6db08"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4198), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("5796a65e-aefd-46ff-4f51-5b0afdf05c60"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4236), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("5a4e7fbe-4b94-4d0b-8e91-36b2e4a7fd87"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4200), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("68a7b76f-b0fe-4700-5062-6c1b0ff16d71"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4239), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("6a7f8db8-b3c9-49b4-b2c8-71e79b6e9c1d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4203), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c35219"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4119), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("79b8c880-c1ff-4811-6173-7d2c10f27e82"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4241), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("7b8c8fb1-d1b0-49b8-a1b2-c9e3d8b6a2a4"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4205), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("8c9d9ea2-e2d1-49c2-b3b9-9d1e0ab7b0f5"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4207), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("9dadbfb3-f3e1-4da5-a4b5-bc8a2c3d0a7b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4210), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("af5e4f29-0a88-4d1e-8259-8f13b3b8784b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4130), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("afcb60a5-c3f0-46fc-a30e-054b8585bb79"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4098), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("b8dd60bb-9b72-4d13-918f-776d8c48f60a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4101), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("bf1f1ed5-15f3-4cb7-b6c8-d2e1f4e1c5d7"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4214), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("c1f3d850-d2e4-44c7-8ff9-1a7d457b9839"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4090), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("c6164de1-44f7-49fa-9f6e-34e6fb0be6eb"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4109), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("c7a1fb0c-14f8-4c98-a481-26f8c1a8d54a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4136), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("cb9347d9-9ad1-45e5-88d1-f55f83b5fa5b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4116), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("cf2f2fe6-26f4-4dc8-c7d9-e3f2f5f2d6e8"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4217), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("d2e6b9f8-93f9-4a61-ae4c-6c37b1ef4c17"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4094), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("d3795fd2-789b-4c4c-8d41-1b786b762c75"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4111), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("d85d6c7e-8423-4704-90d7-2bf23d81c1c1"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4096), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("dbba8c8f-66f6-42f4-8e2b-949b344d5e47"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4138), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("dfad7cb2-bac4-4954-8883-7fb3e58f7654"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4121), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e03f30f7-37f6-4ed9-d8ea-f4f3f6f3e7f9"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4219), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e2f06bc1-88c5-46d4-989e-2171e8f13367"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4104), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e391edb1-5e89-45d3-8109-70762fc2f06d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4140), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e8b8b6cf-7097-4678-90b1-40888bb6069a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4123), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("ea628d74-3cfb-44e2-8a5c-6b4786d1aeb4"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4114), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f14041f8-48f7-4fe9-e9fb-f5f4f7f4f8fa"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4222), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f5427102-fd1f-49f7-9284-815f6d2b1760"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4106), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f5b97f95-2395-4269-8174-5a330e40c3cf"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4126), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f6cf7d2e-4533-4e4a-93a2-99ae8d2d3a2e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4193), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("fa3a89a8-50a1-47a7-bf45-76d1e5ab8f80"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(4128), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The Roles keys reuse the same Guids as the TipoUsuarios keys further down, but they
+            // carry different tick values: 2829 to 2836 here, against 854 to 860 there.
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 617, DateTimeKind.Unspecified).AddTicks(2834), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 617, DateTimeKind.Unspecified).AddTicks(2833), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 617, DateTimeKind.Unspecified).AddTicks(2829), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 617, DateTimeKind.Unspecified).AddTicks(2836), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("08dbaee2-5540-419c-8eec-1d6dadfc3823"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(2351), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("2f5c42c2-4f7a-4a23-a3a3-9b4e2c57b4c1"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(2370), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("3b2c5b55-63db-4f6c-8993-6b8f1e2a4c0d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(2372), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("3d1c50c2-8cdd-4c94-91bb-1a82b621c73e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(2363), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("4a4c3c4d-85d1-4b6f-b7c2-0b4f1d2b5e4e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(2375), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("61f2fda6-fbd2-48cc-8be0-4db11b3ab49e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(2367), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("8b4e3b5d-73c2-4d4a-a3b1-1d3f1b2b5e4e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(2378), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("9d5c4c5e-9b1d-4c7a-b2b2-3e4b1f2a5c6d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(2383), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("ad6b5d5f-4b1d-4c8a-c3b1-4e5c2a3b6d7e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(2385), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("bc7c6d6f-5c2e-4d9a-d4b1-5f6c3b4a7e8f"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(2387), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("f68ebca5-5bca-4113-950d-7ae3b4ff6884"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(2355), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("faef4e90-839b-4a74-9b62-8cf4e2a93a54"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(2365), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoEmpresas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326711780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(1688), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoEmpresas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326718793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(1692), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("a45b68c2-7d8f-4f62-bc6d-6bda0f6a1d6e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 634, DateTimeKind.Unspecified).AddTicks(6210), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("b14f58f4-5c5d-4b91-8a54-7c0f0cb9e3bc"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 634, DateTimeKind.Unspecified).AddTicks(6207), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("c63f88d9-90ec-4e6b-9b29-fac76bfe8d70"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 634, DateTimeKind.Unspecified).AddTicks(6212), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // AddTicks(858) adds 85.8 microseconds, so the stored time is 618.0858 ms past the
+            // second. Compare that with 618.3174 ms for the first Departamentos row.
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(858), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(856), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(854), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 618, DateTimeKind.Unspecified).AddTicks(860), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The single Usuarios row is restored with creation and modification set to one shared
+            // value, the same pattern as EmpresaMaestras. Its Id is also used by a Departamentos
+            // row, but the two are in separate tables.
+            migrationBuilder.UpdateData(
+                table: "Usuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55180"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 626, DateTimeKind.Unspecified).AddTicks(7386), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 9, 15, 0, 55, 58, 626, DateTimeKind.Unspecified).AddTicks(7386), new TimeSpan(0, 0, 0, 0, 0)) });
+        }
+    }
+}

@@ -1,0 +1,999 @@
+using System;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace CreditManagerApi.Migrations
+{
+    /// <inheritdoc />
+    public partial class star13 : Migration
+    {
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            // The two contract-type rows are found by primary key only. If another table still
+            // points at either Id through a foreign key, the delete can fail and the whole
+            // rollback with it.
+            migrationBuilder.DeleteData(
+                table: "TipoContratos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905321714708"));
+
+            // This Id differs from the previous one only in its last two digits, 08 versus 98.
+            // Both must match the keys that Up seeded, or the DELETE matches nothing.
+            migrationBuilder.DeleteData(
+                table: "TipoContratos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905321714798"));
+
+            // Each timestamp is whole milliseconds plus ticks of 100 ns. For example, 879 ms plus
+            // AddTicks(9206) gives 879.9206 ms. The offset is zero, so the stored instant is UTC.
+            // Here FechaModificacion is 3 ticks (300 ns) earlier than FechaCreacion.
+            migrationBuilder.UpdateData(
+                table: "Bancos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-1462-be9a-905326714782"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 879, DateTimeKind.Unspecified).AddTicks(9206), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 879, DateTimeKind.Unspecified).AddTicks(9203), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // The Departamentos keys run in sequence from ...55179 to ...55211, 33 rows in all.
+            // Only FechaCreacion is reset, so FechaModificacion on these rows keeps whatever value
+            // it holds.
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55179"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9250), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The tick offsets rise by about 2 per row, for example 9250 then 9253. The relative
+            // order of creation times across departments is kept as listed.
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55180"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9253), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55181"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9255), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55182"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9257), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55183"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9259), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55184"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9262), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55185"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9264), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55186"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9265), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55187"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9270), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55188"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9272), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55189"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9274), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55190"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9276), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55191"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9278), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55192"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9280), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55193"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9282), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55194"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9283), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55195"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9286), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55196"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9289), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55197"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9291), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55198"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9292), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55199"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9294), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55200"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9296), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55201"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9298), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55202"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9300), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55203"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9301), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55204"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9303), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55205"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9305), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55206"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9307), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55207"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9309), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55208"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9311), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55209"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9312), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55210"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9314), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55211"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(9316), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // AddTicks(336) means 891.0336 ms, not 891.336 ms. The tick count is added to the
+            // whole milliseconds, not appended as digits.
+            migrationBuilder.UpdateData(
+                table: "EmpresaMaestras",
+                keyColumn: "Id",
+                keyValue: new Guid("7c624e4d-a710-41a7-8902-bf3e05c35219"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 891, DateTimeKind.Unspecified).AddTicks(336), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 891, DateTimeKind.Unspecified).AddTicks(337), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // Each EstadoCreditos row is its own UPDATE keyed by Id. The tick values are not in
+            // key order, for example 8621 before 8617, and nothing here depends on their order.
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e915-5462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 929, DateTimeKind.Unspecified).AddTicks(8596), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-1462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 929, DateTimeKind.Unspecified).AddTicks(8600), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4162-be9a-905316714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 929, DateTimeKind.Unspecified).AddTicks(8603), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be2a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 929, DateTimeKind.Unspecified).AddTicks(8606), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be2a-915326714784"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 929, DateTimeKind.Unspecified).AddTicks(8608), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-805326734783"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 929, DateTimeKind.Unspecified).AddTicks(8621), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-901321784782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 929, DateTimeKind.Unspecified).AddTicks(8617), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-905326714789"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 929, DateTimeKind.Unspecified).AddTicks(8611), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-905326734782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 929, DateTimeKind.Unspecified).AddTicks(8618), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-905326784782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 929, DateTimeKind.Unspecified).AddTicks(8615), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be8a-901326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 929, DateTimeKind.Unspecified).AddTicks(8623), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be8a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 929, DateTimeKind.Unspecified).AddTicks(8625), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The tick values fall as the keys rise: 3794, 3792, 3786. The row with the lowest key
+            // gets the latest creation time of the three.
+            migrationBuilder.UpdateData(
+                table: "EstadoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 923, DateTimeKind.Unspecified).AddTicks(3794), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 923, DateTimeKind.Unspecified).AddTicks(3792), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 923, DateTimeKind.Unspecified).AddTicks(3786), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Generos",
+                keyColumn: "Id",
+                keyValue: new Guid("98d5f7a2-08f5-41b8-bae2-998b0dbcb930"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 882, DateTimeKind.Unspecified).AddTicks(7239), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Generos",
+                keyColumn: "Id",
+                keyValue: new Guid("e4b38d68-d888-4b60-9e22-774b12f55b81"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 882, DateTimeKind.Unspecified).AddTicks(7230), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // Some Municipios keys look alike apart from their first groups. Each must match a row
+            // seeded earlier, or that UPDATE changes nothing.
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("019c3e17-9ad2-4f19-87c4-f06cf229a1f2"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(225), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("02315109-59f8-40fa-fa0c-06f5f8f5070b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(238), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("1352621a-6af9-41fb-0b1d-17f6f9f6181c"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(240), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("2463732b-7bfa-42fc-1c2e-28f7faf7292d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(243), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("3574843c-8cfb-43fd-2d3f-39f8fbf83a3e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(245), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("3a6d9d2a-9e72-4e77-90a7-7e437dab0f8a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(209), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("3f9c47d2-997d-4fe5-8d1b-1be531aa6ec9"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(197), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("4685954d-9dfc-45fe-3e40-4af9fcf94b4f"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(247), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("47f0d1b4-daf0-4d72-a3f0-9e76dab6db08"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(211), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("5796a65e-aefd-46ff-4f51-5b0afdf05c60"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(250), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("5a4e7fbe-4b94-4d0b-8e91-36b2e4a7fd87"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(214), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("68a7b76f-b0fe-4700-5062-6c1b0ff16d71"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(252), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("6a7f8db8-b3c9-49b4-b2c8-71e79b6e9c1d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(216), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c35219"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(183), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("79b8c880-c1ff-4811-6173-7d2c10f27e82"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(254), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("7b8c8fb1-d1b0-49b8-a1b2-c9e3d8b6a2a4"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(218), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("8c9d9ea2-e2d1-49c2-b3b9-9d1e0ab7b0f5"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(221), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("9dadbfb3-f3e1-4da5-a4b5-bc8a2c3d0a7b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(223), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("af5e4f29-0a88-4d1e-8259-8f13b3b8784b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(194), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("afcb60a5-c3f0-46fc-a30e-054b8585bb79"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(138), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("b8dd60bb-9b72-4d13-918f-776d8c48f60a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(141), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("bf1f1ed5-15f3-4cb7-b6c8-d2e1f4e1c5d7"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(228), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("c1f3d850-d2e4-44c7-8ff9-1a7d457b9839"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(130), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("c6164de1-44f7-49fa-9f6e-34e6fb0be6eb"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(172), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("c7a1fb0c-14f8-4c98-a481-26f8c1a8d54a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(199), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("cb9347d9-9ad1-45e5-88d1-f55f83b5fa5b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(180), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("cf2f2fe6-26f4-4dc8-c7d9-e3f2f5f2d6e8"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(230), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("d2e6b9f8-93f9-4a61-ae4c-6c37b1ef4c17"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(134), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("d3795fd2-789b-4c4c-8d41-1b786b762c75"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(175), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("d85d6c7e-8423-4704-90d7-2bf23d81c1c1"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(136), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("dbba8c8f-66f6-42f4-8e2b-949b344d5e47"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(202), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("dfad7cb2-bac4-4954-8883-7fb3e58f7654"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(185), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e03f30f7-37f6-4ed9-d8ea-f4f3f6f3e7f9"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(232), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e2f06bc1-88c5-46d4-989e-2171e8f13367"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(144), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e391edb1-5e89-45d3-8109-70762fc2f06d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(204), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e8b8b6cf-7097-4678-90b1-40888bb6069a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(187), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("ea628d74-3cfb-44e2-8a5c-6b4786d1aeb4"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(178), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f14041f8-48f7-4fe9-e9fb-f5f4f7f4f8fa"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(236), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f5427102-fd1f-49f7-9284-815f6d2b1760"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(146), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f5b97f95-2395-4269-8174-5a330e40c3cf"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(190), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f6cf7d2e-4533-4e4a-93a2-99ae8d2d3a2e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(206), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("fa3a89a8-50a1-47a7-bf45-76d1e5ab8f80"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 884, DateTimeKind.Unspecified).AddTicks(192), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // FechaModificacion is 15 ticks (1.5 µs) earlier than FechaCreacion on this row.
+            migrationBuilder.UpdateData(
+                table: "NivelesRiesgos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714708"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 907, DateTimeKind.Unspecified).AddTicks(9525), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 907, DateTimeKind.Unspecified).AddTicks(9510), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // The Roles keys repeat the EstadoSolicitudes and TipoUsuarios keys exactly. They are
+            // separate tables, so the same Guid names different rows.
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 882, DateTimeKind.Unspecified).AddTicks(8121), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 882, DateTimeKind.Unspecified).AddTicks(8119), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 882, DateTimeKind.Unspecified).AddTicks(8115), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 882, DateTimeKind.Unspecified).AddTicks(8123), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Subscripciones",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-1462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 882, DateTimeKind.Unspecified).AddTicks(5570), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Subscripciones",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-2462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 882, DateTimeKind.Unspecified).AddTicks(5575), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Subscripciones",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-3462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 882, DateTimeKind.Unspecified).AddTicks(5578), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Subscripciones",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be9a-905326714793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 882, DateTimeKind.Unspecified).AddTicks(5580), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoConsumos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326114708"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 879, DateTimeKind.Unspecified).AddTicks(5676), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoConsumos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326114798"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 879, DateTimeKind.Unspecified).AddTicks(5683), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // Puts back the two contract types that Up replaced. Their Ids end in ...105326714708
+            // and ...105326714798, different from the two deleted above, so the primary keys
+            // cannot clash whichever way the steps are ordered. Estado is true on both rows.
+            migrationBuilder.InsertData(
+                table: "TipoContratos",
+                columns: new[] { "Id", "Estado", "FechaCreacion", "FechaModificacion", "Nombre" },
+                values: new object[,]
+                {
+                    { new Guid("e626ea69-e995-4462-be9a-105326714708"), true, new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 879, DateTimeKind.Unspecified).AddTicks(8357), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 879, DateTimeKind.Unspecified).AddTicks(8353), new TimeSpan(0, 0, 0, 0, 0)), "Prestación De Servicios" },
+                    { new Guid("e626ea69-e995-4462-be9a-105326714798"), true, new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 879, DateTimeKind.Unspecified).AddTicks(8361), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 879, DateTimeKind.Unspecified).AddTicks(8360), new TimeSpan(0, 0, 0, 0, 0)), "Indefinido" }
+                });
+
+            // The TipoCuentas keys are the same as the NivelesRiesgos key and the TipoContratos
+            // pattern. Each is matched only within its own table.
+            migrationBuilder.UpdateData(
+                table: "TipoCuentas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714708"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 879, DateTimeKind.Unspecified).AddTicks(7474), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 879, DateTimeKind.Unspecified).AddTicks(7470), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoCuentas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714798"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 879, DateTimeKind.Unspecified).AddTicks(7478), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 879, DateTimeKind.Unspecified).AddTicks(7476), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("08dbaee2-5540-419c-8eec-1d6dadfc3823"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8265), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8259), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("2f5c42c2-4f7a-4a23-a3a3-9b4e2c57b4c1"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8281), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8280), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // FechaModificacion (8282) and FechaCreacion (8329) differ by 47 ticks, or 4.7 µs.
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("3b2c5b55-63db-4f6c-8993-6b8f1e2a4c0d"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8329), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8282), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("3d1c50c2-8cdd-4c94-91bb-1a82b621c73e"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8272), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8270), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("4a4c3c4d-85d1-4b6f-b7c2-0b4f1d2b5e4e"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8333), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8330), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("61f2fda6-fbd2-48cc-8be0-4db11b3ab49e"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8278), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8276), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("8b4e3b5d-73c2-4d4a-a3b1-1d3f1b2b5e4e"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8336), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8333), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("9d5c4c5e-9b1d-4c7a-b2b2-3e4b1f2a5c6d"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8340), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8338), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("ad6b5d5f-4b1d-4c8a-c3b1-4e5c2a3b6d7e"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8343), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8341), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("bc7c6d6f-5c2e-4d9a-d4b1-5f6c3b4a7e8f"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8345), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8343), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("f68ebca5-5bca-4113-950d-7ae3b4ff6884"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8270), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8268), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("faef4e90-839b-4a74-9b62-8cf4e2a93a54"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8275), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(8273), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            migrationBuilder.UpdateData(
+                table: "TipoEmpresas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326711780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(7477), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoEmpresas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326718793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(7480), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The TipoPagoTrabajadores keys differ from the TipoPagos keys by a single digit, 4f63
+            // versus 4f62. The two must not be swapped between tables.
+            migrationBuilder.UpdateData(
+                table: "TipoPagoTrabajadores",
+                keyColumn: "Id",
+                keyValue: new Guid("a45b68c2-7d8f-4f63-bc6d-6bda0f6a1d6e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 952, DateTimeKind.Unspecified).AddTicks(7148), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoPagoTrabajadores",
+                keyColumn: "Id",
+                keyValue: new Guid("b14f58f4-5c5d-4b92-8a54-7c0f0cb9e3bc"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 952, DateTimeKind.Unspecified).AddTicks(7143), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("a45b68c2-7d8f-4f62-bc6d-6bda0f6a1d6e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 923, DateTimeKind.Unspecified).AddTicks(4707), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("b14f58f4-5c5d-4b91-8a54-7c0f0cb9e3bc"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 923, DateTimeKind.Unspecified).AddTicks(4704), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("c63f88d9-90ec-4e6b-9b29-fac76bfe8d70"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 923, DateTimeKind.Unspecified).AddTicks(4709), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326711980"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 923, DateTimeKind.Unspecified).AddTicks(5354), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326718993"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 923, DateTimeKind.Unspecified).AddTicks(5358), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(6519), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(6517), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(6514), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 883, DateTimeKind.Unspecified).AddTicks(6520), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // This Usuarios key also appears as a Departamentos key above. Here it selects the
+            // user row only. FechaModificacion is 1 tick after FechaCreacion.
+            migrationBuilder.UpdateData(
+                table: "Usuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55180"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 902, DateTimeKind.Unspecified).AddTicks(1602), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 19, 19, 49, 53, 902, DateTimeKind.Unspecified).AddTicks(1603), new TimeSpan(0, 0, 0, 0, 0)) });
+        }
+    }
+}

@@ -1,0 +1,923 @@
+using System;
+using DataLayer;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
+
+#nullable disable
+
+#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+
+namespace CreditManagerApi.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(CreditContext))]
+    [Migration("20240925235452_star130")]
+    public partial class star130 : Migration
+    {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // The column is nullable, so existing Usuarios rows get null and need no default
+            // value. Null means the account is not linked to any employee record. The IdTrabajador
+            // writes further down depend on this column already existing, so this step has to run
+            // first.
+            migrationBuilder.AddColumn<Guid>(
+                name: "IdTrabajador",
+                table: "Usuarios",
+                type: "uuid",
+                nullable: true);
+
+            // Each UpdateData becomes an UPDATE matched on the Id key. If no row has that key, the
+            // statement changes nothing and does not raise an error. The offset is zero because
+            // Npgsql only writes DateTimeOffset values with a zero offset to a PostgreSQL
+            // timestamptz column. The DateTimeKind of the inner DateTime does not change the
+            // result, since the offset decides the instant. AddTicks counts 100 ns units after the
+            // milliseconds: 464 ms plus 1399 ticks gives 23:54:50.4641399 UTC. PostgreSQL keeps
+            // microseconds, so that value is stored as 23:54:50.464140.
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55179"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1399), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The same timestamp shape is used for the rest of the Departamentos rows. Only the
+            // tick count differs, here 1404, which gives 23:54:50.4641404.
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55180"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1404), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55181"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1406), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55182"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1408), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55183"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1410), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55184"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1426), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55185"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1428), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55186"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1430), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55187"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1432), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55188"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1434), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55189"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1436), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55190"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1438), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55191"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1440), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55192"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1472), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55193"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1474), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55194"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1476), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55195"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1481), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55196"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1483), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55197"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1485), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55198"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1487), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55199"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1489), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55200"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1491), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55201"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1493), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55202"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1495), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55203"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1497), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55204"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1498), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55205"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1500), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55206"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1502), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55207"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1504), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55208"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1506), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55209"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1508), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55210"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1510), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Departamentos",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55211"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(1512), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // Two columns are set in one statement, and the columns and values arrays are matched
+            // by position. FechaModificacion is one tick (100 ns) later than FechaCreacion:
+            // 23:54:50.4701919 versus 23:54:50.4701920.
+            migrationBuilder.UpdateData(
+                table: "EmpresaMaestras",
+                keyColumn: "Id",
+                keyValue: new Guid("7c624e4d-a710-41a7-8902-bf3e05c35219"),
+                columns: new[] { "FechaCreacion", "FechaModificacion" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 470, DateTimeKind.Unspecified).AddTicks(1919), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 470, DateTimeKind.Unspecified).AddTicks(1920), new TimeSpan(0, 0, 0, 0, 0)) });
+
+            // The EstadoCreditos keys differ in several groups, not just the last digits, so each
+            // key has to be copied exactly. A mistyped key updates no row and still raises no
+            // error. The tick values do not rise in the order the keys are listed.
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e915-5462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 490, DateTimeKind.Unspecified).AddTicks(802), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-1462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 490, DateTimeKind.Unspecified).AddTicks(805), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4162-be9a-905316714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 490, DateTimeKind.Unspecified).AddTicks(807), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be2a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 490, DateTimeKind.Unspecified).AddTicks(808), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be2a-915326714784"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 490, DateTimeKind.Unspecified).AddTicks(810), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-805326734783"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 490, DateTimeKind.Unspecified).AddTicks(821), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-901321784782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 490, DateTimeKind.Unspecified).AddTicks(817), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-905326714789"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 490, DateTimeKind.Unspecified).AddTicks(813), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-905326734782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 490, DateTimeKind.Unspecified).AddTicks(819), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be7a-905326784782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 490, DateTimeKind.Unspecified).AddTicks(815), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be8a-901326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 490, DateTimeKind.Unspecified).AddTicks(823), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoCreditos",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-6462-be8a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 490, DateTimeKind.Unspecified).AddTicks(825), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // EstadoSolicitudes uses some of the same key values as Roles and TipoUsuarios. Each
+            // update is scoped by its table argument, so the shared values do not collide.
+            migrationBuilder.UpdateData(
+                table: "EstadoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 486, DateTimeKind.Unspecified).AddTicks(1677), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 486, DateTimeKind.Unspecified).AddTicks(1675), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "EstadoSolicitudes",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 486, DateTimeKind.Unspecified).AddTicks(1671), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The 463 ms base with 589 ticks gives 23:54:50.4630589 UTC.
+            migrationBuilder.UpdateData(
+                table: "Generos",
+                keyColumn: "Id",
+                keyValue: new Guid("98d5f7a2-08f5-41b8-bae2-998b0dbcb930"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 463, DateTimeKind.Unspecified).AddTicks(589), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Generos",
+                keyColumn: "Id",
+                keyValue: new Guid("e4b38d68-d888-4b60-9e22-774b12f55b81"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 463, DateTimeKind.Unspecified).AddTicks(587), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The Municipios rows are listed in key order, not timestamp order. Each statement
+            // stands alone, so the order of these updates does not matter.
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("019c3e17-9ad2-4f19-87c4-f06cf229a1f2"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2368), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("02315109-59f8-40fa-fa0c-06f5f8f5070b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2380), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("1352621a-6af9-41fb-0b1d-17f6f9f6181c"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2382), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("2463732b-7bfa-42fc-1c2e-28f7faf7292d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2384), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("3574843c-8cfb-43fd-2d3f-39f8fbf83a3e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2387), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("3a6d9d2a-9e72-4e77-90a7-7e437dab0f8a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2352), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("3f9c47d2-997d-4fe5-8d1b-1be531aa6ec9"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2340), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("4685954d-9dfc-45fe-3e40-4af9fcf94b4f"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2389), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("47f0d1b4-daf0-4d72-a3f0-9e76dab6db08"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2354), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("5796a65e-aefd-46ff-4f51-5b0afdf05c60"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2391), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("5a4e7fbe-4b94-4d0b-8e91-36b2e4a7fd87"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2356), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("68a7b76f-b0fe-4700-5062-6c1b0ff16d71"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2394), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("6a7f8db8-b3c9-49b4-b2c8-71e79b6e9c1d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2359), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // This key equals the EmpresaMaestras key, which is harmless because the update is
+            // limited to the Municipios table.
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c35219"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2302), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("79b8c880-c1ff-4811-6173-7d2c10f27e82"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2396), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("7b8c8fb1-d1b0-49b8-a1b2-c9e3d8b6a2a4"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2361), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("8c9d9ea2-e2d1-49c2-b3b9-9d1e0ab7b0f5"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2363), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("9dadbfb3-f3e1-4da5-a4b5-bc8a2c3d0a7b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2365), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("af5e4f29-0a88-4d1e-8259-8f13b3b8784b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2314), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("afcb60a5-c3f0-46fc-a30e-054b8585bb79"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2282), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("b8dd60bb-9b72-4d13-918f-776d8c48f60a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2285), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("bf1f1ed5-15f3-4cb7-b6c8-d2e1f4e1c5d7"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2370), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("c1f3d850-d2e4-44c7-8ff9-1a7d457b9839"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2274), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("c6164de1-44f7-49fa-9f6e-34e6fb0be6eb"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2292), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("c7a1fb0c-14f8-4c98-a481-26f8c1a8d54a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2342), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("cb9347d9-9ad1-45e5-88d1-f55f83b5fa5b"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2300), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("cf2f2fe6-26f4-4dc8-c7d9-e3f2f5f2d6e8"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2372), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("d2e6b9f8-93f9-4a61-ae4c-6c37b1ef4c17"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2278), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("d3795fd2-789b-4c4c-8d41-1b786b762c75"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2295), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("d85d6c7e-8423-4704-90d7-2bf23d81c1c1"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2280), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("dbba8c8f-66f6-42f4-8e2b-949b344d5e47"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2345), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("dfad7cb2-bac4-4954-8883-7fb3e58f7654"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2304), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e03f30f7-37f6-4ed9-d8ea-f4f3f6f3e7f9"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2375), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e2f06bc1-88c5-46d4-989e-2171e8f13367"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2288), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e391edb1-5e89-45d3-8109-70762fc2f06d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2347), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("e8b8b6cf-7097-4678-90b1-40888bb6069a"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2307), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("ea628d74-3cfb-44e2-8a5c-6b4786d1aeb4"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2297), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f14041f8-48f7-4fe9-e9fb-f5f4f7f4f8fa"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2377), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f5427102-fd1f-49f7-9284-815f6d2b1760"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2290), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f5b97f95-2395-4269-8174-5a330e40c3cf"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2309), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("f6cf7d2e-4533-4e4a-93a2-99ae8d2d3a2e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2349), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Municipios",
+                keyColumn: "Id",
+                keyValue: new Guid("fa3a89a8-50a1-47a7-bf45-76d1e5ab8f80"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(2311), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The timestamp is 463 ms plus 1484 ticks, which gives 23:54:50.4631484 UTC.
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 463, DateTimeKind.Unspecified).AddTicks(1484), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 463, DateTimeKind.Unspecified).AddTicks(1481), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 463, DateTimeKind.Unspecified).AddTicks(1477), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "Roles",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 463, DateTimeKind.Unspecified).AddTicks(1486), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The timestamp is 464 ms plus 539 ticks, which gives 23:54:50.4640539 UTC. The 539
+            // ticks equal 53.9 µs, stored as 54 µs.
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("08dbaee2-5540-419c-8eec-1d6dadfc3823"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(539), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("2f5c42c2-4f7a-4a23-a3a3-9b4e2c57b4c1"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(562), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("3b2c5b55-63db-4f6c-8993-6b8f1e2a4c0d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(564), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("3d1c50c2-8cdd-4c94-91bb-1a82b621c73e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(554), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("4a4c3c4d-85d1-4b6f-b7c2-0b4f1d2b5e4e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(566), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("61f2fda6-fbd2-48cc-8be0-4db11b3ab49e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(559), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("8b4e3b5d-73c2-4d4a-a3b1-1d3f1b2b5e4e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(568), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("9d5c4c5e-9b1d-4c7a-b2b2-3e4b1f2a5c6d"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(577), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("ad6b5d5f-4b1d-4c8a-c3b1-4e5c2a3b6d7e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(579), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("bc7c6d6f-5c2e-4d9a-d4b1-5f6c3b4a7e8f"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(581), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("f68ebca5-5bca-4113-950d-7ae3b4ff6884"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(546), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoDocumentos",
+                keyColumn: "Id",
+                keyValue: new Guid("faef4e90-839b-4a74-9b62-8cf4e2a93a54"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 464, DateTimeKind.Unspecified).AddTicks(556), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The timestamp is 463 ms plus 9893 ticks, which gives 23:54:50.4639893 UTC. That is
+            // still within the 463rd millisecond, because 9893 ticks is less than one millisecond
+            // (10000 ticks).
+            migrationBuilder.UpdateData(
+                table: "TipoEmpresas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326711780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 463, DateTimeKind.Unspecified).AddTicks(9893), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoEmpresas",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326718793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 463, DateTimeKind.Unspecified).AddTicks(9896), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The timestamp is 486 ms plus 2476 ticks, which gives 23:54:50.4862476 UTC.
+            migrationBuilder.UpdateData(
+                table: "TipoPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("a45b68c2-7d8f-4f62-bc6d-6bda0f6a1d6e"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 486, DateTimeKind.Unspecified).AddTicks(2476), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("b14f58f4-5c5d-4b91-8a54-7c0f0cb9e3bc"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 486, DateTimeKind.Unspecified).AddTicks(2473), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoPagos",
+                keyColumn: "Id",
+                keyValue: new Guid("c63f88d9-90ec-4e6b-9b29-fac76bfe8d70"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 486, DateTimeKind.Unspecified).AddTicks(2478), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // The timestamp is 463 ms plus 9116 ticks, which gives 23:54:50.4639116 UTC. The
+            // TipoUsuarios keys match the Roles keys, but the updates stay separate per table.
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714780"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 463, DateTimeKind.Unspecified).AddTicks(9116), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714781"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 463, DateTimeKind.Unspecified).AddTicks(9115), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 463, DateTimeKind.Unspecified).AddTicks(9112), new TimeSpan(0, 0, 0, 0, 0)));
+
+            migrationBuilder.UpdateData(
+                table: "TipoUsuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("e626ea69-e995-4462-be9a-905326714793"),
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 463, DateTimeKind.Unspecified).AddTicks(9118), new TimeSpan(0, 0, 0, 0, 0)));
+
+            // This seeded user row is addressed by Id. Its columns and values arrays pair up by
+            // position, so FechaCreacion, FechaModificacion and IdTrabajador must stay in the same
+            // order in both. IdTrabajador is written as null, which the nullable column and the
+            // foreign key both allow. A non-null value here would have to match an existing
+            // Trabajadores Id, or the later AddForeignKey would fail.
+            migrationBuilder.UpdateData(
+                table: "Usuarios",
+                keyColumn: "Id",
+                keyValue: new Guid("6c624e4d-a710-41a7-8902-bf3e05c55180"),
+                columns: new[] { "FechaCreacion", "FechaModificacion", "IdTrabajador" },
+                values: new object[] { new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 478, DateTimeKind.Unspecified).AddTicks(5696), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 9, 25, 23, 54, 50, 478, DateTimeKind.Unspecified).AddTicks(5696), new TimeSpan(0, 0, 0, 0, 0)), null });
+
+            // PostgreSQL does not create an index on the referencing side of a foreign key by
+            // itself. This index serves lookups of users by employee. It also serves the Restrict
+            // check that runs when a Trabajadores row is deleted; without it, that check scans
+            // Usuarios.
+            migrationBuilder.CreateIndex(
+                name: "IX_Usuarios_IdTrabajador",
+                table: "Usuarios",
+                column: "IdTrabajador");
+
+            // The constraint can be added over existing data only because every current
+            // IdTrabajador is null, and null values are not checked against Trabajadores. The
+            // Trabajadores table and its Id column must already exist when this runs. Restrict
+            // makes PostgreSQL reject deleting a Trabajadores row while any user still points to
+            // it. Such a delete needs the link cleared first or the user reassigned.
+            migrationBuilder.AddForeignKey(
+                name: "FK_Usuarios_Trabajadores_IdTrabajador",
+                table: "Usuarios",
+                column: "IdTrabajador",
+                principalTable: "Trabajadores",
+                principalColumn: "Id",
+                onDelete: ReferentialAction.Restrict);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace CreditManagerApi.Migrations
+{
+    public partial class star14 : Migration
+    {
+    }
+}
