@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+#nullable disable
+
+namespace Domain
+{
+    public class Departamento
+    {
+        public Guid Id { get; set; }
+        public int CodigoDane { get; set; }
+        public bool Estado { get; set; }
+        public DateTimeOffset FechaCreacion { get; set; }
+        public string Nombre { get; set; }
+
+        [JsonIgnore]
+
+        public virtual ICollection<Municipio> Municipios { get; set; } = new List<Municipio>();
+    }
+}
