@@ -5,7 +5,7 @@ namespace CreditManagerApi
     /// <summary>
     /// Used to get which user made the current web request.
     /// </summary>
-    public interface IHttpTokenService
+    public interface IHttpTokenService : Utils.IHttpTokenService
     {
         /// <summary>
         /// Returns the current request's user as a string.
