@@ -1,0 +1,7 @@
+namespace Domain.DTOs.Email
+{
+    public class CorreoExcluidoDTOCreate
+    {
+        public string Correo { get; set; }
+    }
+}
