@@ -8,7 +8,7 @@ namespace Domain
         public Guid IdUsuario { get; set; }
         public Guid IdEm { get; set; }
         public Guid IdSubEmpresa { get; set; }
-        public Guid IdTra { get; set; }
+        public string IdTra { get; set; } // text: TrabajadoresController reads it with Guid.Parse
         public string Rol { get; set; }
         public string Correo { get; set; }
     }

@@ -23,7 +23,7 @@ namespace CreditManagerApi.Utils
                 IdUsuario = ClaimGuid(user, ClaimTypes.NameIdentifier),
                 IdEm = ClaimGuid(user, "IdEm"),
                 IdSubEmpresa = ClaimGuid(user, "IdSubEmpresa"),
-                IdTra = ClaimGuid(user, "IdTra"),
+                IdTra = ClaimGuid(user, "IdTra").ToString(),
                 Rol = user?.FindFirst(ClaimTypes.Role)?.Value,
                 Correo = user?.FindFirst("correo")?.Value
             };

@@ -1,0 +1,10 @@
+namespace Domain.DTOs.Trabajador
+{
+    /// <summary>A worker found by document, its client company and its credit standing.</summary>
+    public class TrabajadorConsultaDTOView
+    {
+        public TrabajadorDTOView Trabajador { get; set; }
+        public Domain.DTOs.Empresa.EmpresaTrabajadorDTOView Empresa { get; set; }
+        public List<TrabajadorCreditoDTOView> Creditos { get; set; }
+    }
+}

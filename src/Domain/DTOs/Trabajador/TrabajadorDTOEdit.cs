@@ -1,0 +1,7 @@
+namespace Domain.DTOs.Trabajador
+{
+    public class TrabajadorDTOEdit : TrabajadorDTOCreate
+    {
+        public bool Estado { get; set; }
+    }
+}
