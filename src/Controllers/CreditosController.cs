@@ -268,7 +268,7 @@ namespace CreditManagerApi.Controllers
             try
             {
                 var credito = await _creditoService.GetById(id);
-                if (credito.IdEstadoCredito == creditoDTOEdit.IdEstadoCredito)
+                if (credito?.IdEstadoCredito == creditoDTOEdit.IdEstadoCredito)
                 {
                     _response.IsExitoso = false;
                     _response.statusCode = HttpStatusCode.BadRequest;
@@ -324,7 +324,7 @@ namespace CreditManagerApi.Controllers
             {
                 var credito = await _creditoService.GetById(id);
 
-                if (credito.IdEstadoCredito == idEstado)
+                if (credito?.IdEstadoCredito == idEstado)
                 {
                     _response.IsExitoso = false;
                     _response.statusCode = HttpStatusCode.BadRequest;
