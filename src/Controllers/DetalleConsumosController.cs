@@ -405,7 +405,7 @@ namespace CreditManagerApi.Controllers
             {
                
                 var eDetalleConsumo = await _detalleConsumoService.GetById(id);
-                if (eDetalleConsumo.IdEstadoCredito == idEstado)
+                if (eDetalleConsumo?.IdEstadoCredito == idEstado)
                 {
                     this._response.IsExitoso = false;
                     _response.statusCode = HttpStatusCode.BadRequest;
@@ -470,7 +470,7 @@ namespace CreditManagerApi.Controllers
             {
 
                 var eDetalleConsumo = await _detalleConsumoService.GetById(id);
-                if (eDetalleConsumo.IdEstadoCredito == idEstado)
+                if (eDetalleConsumo?.IdEstadoCredito == idEstado)
                 {
                     this._response.IsExitoso = false;
                     _response.statusCode = HttpStatusCode.BadRequest;
