@@ -38,7 +38,7 @@ namespace BusinessLayer
         public async Task<CobroTrabajadorDTOCard> GetAllCard(TokenInfo tokenInfo)
         {
             var cuotas = await PorPagar(_context)
-                .Where(c => c.IdTrabajador == tokenInfo.IdTra)
+                .Where(c => c.IdTrabajador == Guid.Parse(tokenInfo.IdTra))
                 .OrderBy(c => c.FechaCobro).ThenBy(c => c.NumCuota)
                 .ToListAsync();
             if (cuotas.Count == 0) return null;
@@ -58,7 +58,7 @@ namespace BusinessLayer
         }
 
         public List<CobroTrabajadorDTOView> GetAllTrabajador(TokenInfo tokenInfo) =>
-            Vistas(_context.CobroTrabajadores.Where(c => c.IdTrabajador == tokenInfo.IdTra));
+            Vistas(_context.CobroTrabajadores.Where(c => c.IdTrabajador == Guid.Parse(tokenInfo.IdTra)));
 
         public List<CobroTrabajadorDTOView> GetAllPagoTrabajador(DateOnly fechaFinal, Guid idSubEmpresa, TokenInfo tokenInfo) =>
             Vistas(PorPagar(_context, fechaFinal).Where(c => c.IdEmpresa == tokenInfo.IdEm && c.IdSubEmpresa == idSubEmpresa));

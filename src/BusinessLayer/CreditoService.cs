@@ -39,7 +39,7 @@ namespace BusinessLayer
 
         public async Task<CreditoInfo> GetByTrabajador(TokenInfo tokenInfo, Guid idCredito)
         {
-            var credito = await ConVistas().FirstOrDefaultAsync(c => c.Id == idCredito && c.IdTrabajador == tokenInfo.IdTra);
+            var credito = await ConVistas().FirstOrDefaultAsync(c => c.Id == idCredito && c.IdTrabajador == Guid.Parse(tokenInfo.IdTra));
             return credito == null ? null : Info(credito);
         }
 
@@ -47,7 +47,7 @@ namespace BusinessLayer
         public CreditoInfo GetByCreditoTrabajador(TokenInfo tokenInfo)
         {
             var credito = ConVistas()
-                .Where(c => c.IdTrabajador == tokenInfo.IdTra)
+                .Where(c => c.IdTrabajador == Guid.Parse(tokenInfo.IdTra))
                 .OrderByDescending(c => c.FechaCreacion)
                 .FirstOrDefault();
             return credito == null ? null : Info(credito);

@@ -41,7 +41,7 @@ namespace BusinessLayer
 
         public async Task<(bool, string)> Add(SolicitudDTOCreate solicitudDTOCreate, TokenInfo tokenInfo)
         {
-            var trabajador = await _context.Trabajadores.FirstOrDefaultAsync(t => t.Id == tokenInfo.IdTra);
+            var trabajador = await _context.Trabajadores.FirstOrDefaultAsync(t => t.Id == Guid.Parse(tokenInfo.IdTra));
             if (trabajador == null)
                 return (false, "El Usuario No Es Un Trabajador");
 
@@ -78,7 +78,7 @@ namespace BusinessLayer
 
         public List<SolicitudDTOView> GetAllTrabajador(TokenInfo tokenInfo)
         {
-            return Vista(_context.Solicitudes.Where(s => s.IdTrabajador == tokenInfo.IdTra)).ToList();
+            return Vista(_context.Solicitudes.Where(s => s.IdTrabajador == Guid.Parse(tokenInfo.IdTra))).ToList();
         }
 
         public List<SolicitudDTOView> GetAllSolicitudesCreditoAumento(TokenInfo tokenInfo, Guid idEstado)
