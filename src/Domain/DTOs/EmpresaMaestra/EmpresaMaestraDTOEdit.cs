@@ -1,0 +1,15 @@
+namespace Domain.DTOs.EmpresaMaestra
+{
+    public class EmpresaMaestraDTOEdit
+    {
+        public string RazonSocial { get; set; }
+        public string Nit { get; set; }
+        public string Correo { get; set; }
+        public string Direccion { get; set; }
+        public string Telefono { get; set; }
+        public Guid IdMunicipio { get; set; }
+        public decimal ProcMaxDesembolso { get; set; }
+        public decimal ProcMaxPrestamo { get; set; }
+        public bool Estado { get; set; }
+    }
+}

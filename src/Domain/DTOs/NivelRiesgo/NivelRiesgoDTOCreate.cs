@@ -1,0 +1,7 @@
+namespace Domain.DTOs.NivelRiesgo
+{
+    public class NivelRiesgoDTOCreate
+    {
+        public string Nombre { get; set; }
+    }
+}
