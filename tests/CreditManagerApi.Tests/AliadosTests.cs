@@ -66,9 +66,13 @@ namespace CreditManagerApi.Tests
             var due = new[] { await Consumo(aliado.Id, 100_000m, ayer.AddDays(-3)), await Consumo(aliado.Id, 50_000.50m, ayer) };
             var despues = await Consumo(aliado.Id, 70_000m, DateTimeOffset.UtcNow.AddDays(1)); // after the cut date
             var client = _api.ClientFor(ApiFactory.SuperAdmin);
+            var pendientes = $"api/DetalleConsumos/AllPagoAlido?fechaFinal={Uri.EscapeDataString(ayer.ToString("o"))}&IdSubEmpresa={aliado.Id}";
+            var antes = (await (await client.GetAsync(pendientes)).Body()).Data().EnumerateArray();
+            Assert.Equal(due.OrderBy(x => x), antes.Select(c => c.GetProperty("id").GetGuid()).OrderBy(x => x));
 
             var post = await client.PostAsJsonAsync("api/PagoAliados", Pago(aliado.Id, ayer));
             Assert.Equal(HttpStatusCode.OK, post.StatusCode);
+            Assert.False((await (await client.GetAsync(pendientes)).Body()).GetProperty("isExitoso").GetBoolean());
 
             var (pago, lineas, cobro, cobrados) = await _api.Db(async db => (
                 await db.PagoAliados.SingleAsync(p => p.IdSubEmpresa == aliado.Id),
