@@ -1,6 +1,7 @@
 using DataLayer;
 using Domain;
 using Domain.DTOs.CreditoConsumo;
+using Domain.Models.DTOs;
 using Microsoft.EntityFrameworkCore;
 using System.Globalization;
 
@@ -13,6 +14,7 @@ namespace BusinessLayer
         Task<CreditoConsumoDTOView> GetBy(Guid id);
         Task<(bool, string)> Update(Guid id, CreditoConsumoDTOEdit creditoConsumoDTOEdit, TokenInfo tokenInfo);
         Task<(bool, string)> UpdateEstado(Guid id, bool estado, TokenInfo tokenInfo);
+        List<CreditoConsumoDTOViewReporte> GetAllReporte(TokenInfo tokenInfo);
     }
 
     /// <summary>
@@ -103,6 +105,29 @@ namespace BusinessLayer
             creditoConsumo.IdUsuarioModificacion = tokenInfo.IdUsuario;
             await _context.SaveChangesAsync();
             return (true, estado ? "Crédito Consumo activado" : "Crédito Consumo inactivado");
+        }
+
+        /// <summary>Report: the company's consumer credits whose worker still owes (charges above payments).</summary>
+        public List<CreditoConsumoDTOViewReporte> GetAllReporte(TokenInfo tokenInfo)
+        {
+            var creditos = _context.CreditoConsumos.Where(c => c.IdEmpresa == tokenInfo.IdEm)
+                .OrderBy(c => c.Codigo)
+                .Select(c => new CreditoConsumoDTOViewReporte
+                {
+                    Id = c.Id,
+                    Codigo = c.Codigo,
+                    Descripcion = c.Descripcion,
+                    NombreTrabajador = c.Trabajador.PrimerNombre + " " + c.Trabajador.PrimerApellido,
+                    NumDoc = c.Trabajador.NumDoc,
+                    RazonSocial = c.SubEmpresa.RazonSocial
+                })
+                .ToList();
+            foreach (var credito in creditos)
+            {
+                (credito.TotalCargos, credito.TotalPagado) = Totales(_context, credito.Id);
+                credito.Saldo = credito.TotalCargos - credito.TotalPagado;
+            }
+            return creditos.Where(c => c.Saldo > 0).ToList();
         }
 
         /// <summary>The charges (Rango, a text amount) and the payments of one consumer credit.</summary>

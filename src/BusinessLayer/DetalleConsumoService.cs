@@ -2,6 +2,7 @@ using BusinessLayer.BDConsultasMetodos;
 using DataLayer;
 using Domain;
 using Domain.DTOs.DetalleConsumo;
+using Domain.DTOs.Reporte;
 using Microsoft.EntityFrameworkCore;
 using System.Globalization;
 
@@ -17,6 +18,8 @@ namespace BusinessLayer
         List<DetalleConsumoDTOView> GetAllEnRevisionCobroFijo(TokenInfo tokenInfo);
         List<DetalleConsumoDTOView> GetAllDetalleConsumos(TokenInfo tokenInfo, Guid idEstado);
         List<DetalleConsumoDTOView> GetAllPagoAlido(DateTimeOffset fechaFinal, Guid idSubEmpresa, TokenInfo tokenInfo);
+        List<DetalleConsumoDTOView> GetAll(Guid idEstadoCredito, DateTimeOffset fechaInicio, DateTimeOffset fechaFinal, TokenInfo tokenInfo);
+        List<DetalleDesembolsoDTOViewReporte> GetAllDesembolsosRealizadosReporte(TokenInfo tokenInfo, DateOnly fechaInicio, DateOnly fechaFinal);
         Task<(bool, string)> Add(DetalleConsumoDTOCreate detalleConsumoDTOCreate, TokenInfo tokenInfo);
         Task<(bool, string)> AddConsumoCobroFjo(DetalleConsumoCobroFijoDTOCreate detalleConsumoDTOCreate, TokenInfo tokenInfo);
         Task<(bool, string)> EliminarCobroFijo(Guid idDetalleConsumo, TokenInfo tokenInfo);
@@ -98,6 +101,59 @@ namespace BusinessLayer
             return Lista(Consulta().Where(d => d.IdEmpresa == tokenInfo.IdEm && d.IdSubEmpresa == idSubEmpresa
                 && !d.Desembolso && !d.Cobrado && d.FechaCreacion <= fechaFinal
                 && d.EstadoCredito.Aplica == EstadosAplica.DetalleConsumo && d.EstadoCredito.Nombre == "Aprobado"));
+        }
+
+        /// <summary>
+        /// Report: the company's purchases at allies in the state, created between the two instants; an Aliado
+        /// sees only its own company's.
+        /// </summary>
+        public List<DetalleConsumoDTOView> GetAll(Guid idEstadoCredito, DateTimeOffset fechaInicio, DateTimeOffset fechaFinal, TokenInfo tokenInfo)
+        {
+            var (desde, hasta) = (fechaInicio.ToUniversalTime(), fechaFinal.ToUniversalTime());
+            var consulta = Consulta().Where(d => d.IdEmpresa == tokenInfo.IdEm && !d.Desembolso && d.IdEstadoCredito == idEstadoCredito
+                && d.FechaCreacion >= desde && d.FechaCreacion <= hasta);
+            if (tokenInfo.Rol == "Aliado")
+            {
+                consulta = consulta.Where(d => d.IdSubEmpresa == tokenInfo.IdSubEmpresa);
+            }
+            return Lista(consulta);
+        }
+
+        /// <summary>
+        /// Report: the company's disbursements paid out (DC "Pagado") on the days of the range; the payout is the
+        /// disbursement's last change (FechaModificacion), nothing changes it after "Pagado".
+        /// </summary>
+        public List<DetalleDesembolsoDTOViewReporte> GetAllDesembolsosRealizadosReporte(TokenInfo tokenInfo, DateOnly fechaInicio, DateOnly fechaFinal)
+        {
+            var (desde, hasta) = RangoFechas.Dias(fechaInicio, fechaFinal);
+            return Consulta()
+                .Where(d => d.IdEmpresa == tokenInfo.IdEm && d.Desembolso
+                    && d.EstadoCredito.Aplica == EstadosAplica.DetalleConsumo && d.EstadoCredito.Nombre == "Pagado"
+                    && d.FechaModificacion >= desde && d.FechaModificacion < hasta)
+                .OrderBy(d => d.FechaModificacion)
+                .AsEnumerable()
+                .Select(d => new DetalleDesembolsoDTOViewReporte
+                {
+                    Id = d.Id,
+                    NumCredito = d.Credito?.NumCredito,
+                    NombreTrabajador = CobroTrabajadorService.Nombre(d.Trabajador),
+                    NumDoc = d.Trabajador?.NumDoc,
+                    RazonSocial = d.SubEmpresa?.RazonSocial,
+                    NombreTipoConsumo = d.TipoConsumo?.Nombre,
+                    MontoConsumo = Leer(d.MontoConsumo),
+                    cantidadCuotas = d.cantidadCuotas,
+                    MontoCuotas = Leer(d.MontoCuotas),
+                    PorcTasaInteres = Leer(d.PorcTasaInteres),
+                    ValorAval = Leer(d.ValorAval),
+                    ValorFirmaE = Leer(d.ValorFirmaE),
+                    ValorTarjeta = Leer(d.ValorTarjeta),
+                    NumeroFactura = d.NumeroFactura,
+                    CuentaDestino = d.CuentaDestino,
+                    NumeroCuentaBancaria = d.CuentaBancaria?.NumeroCuenta,
+                    FechaCreacion = d.FechaCreacion,
+                    FechaDesembolso = d.FechaModificacion
+                })
+                .ToList();
         }
 
         public async Task<(bool, string)> Add(DetalleConsumoDTOCreate detalleConsumoDTOCreate, TokenInfo tokenInfo)

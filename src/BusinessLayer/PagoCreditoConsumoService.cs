@@ -1,12 +1,14 @@
 using DataLayer;
 using Domain;
 using Domain.DTOs;
+using Domain.Models.DTOs;
 
 namespace BusinessLayer
 {
     public interface IPagoCreditoConsumoService
     {
         Task<(bool, string)> Add(PagoCreditoConsumoDTOCreate pagoCreditoConsumoDTOCreate, TokenInfo tokenInfo);
+        List<PagoCreditoConsumoDTOViewReporte> GetAllReporte(DateOnly fechaInicio, DateOnly fechaFinal, TokenInfo tokenInfo);
     }
 
     /// <summary>
@@ -50,6 +52,28 @@ namespace BusinessLayer
             });
             await _context.SaveChangesAsync();
             return (true, "Pago de Crédito Consumo creado con éxito");
+        }
+
+        /// <summary>Report: the company's consumer-credit payments (those that count, Estado) made on the days of the range.</summary>
+        public List<PagoCreditoConsumoDTOViewReporte> GetAllReporte(DateOnly fechaInicio, DateOnly fechaFinal, TokenInfo tokenInfo)
+        {
+            return _context.PagoCreditoConsumos
+                .Where(p => p.IdEmpresa == tokenInfo.IdEm && p.Estado && p.FechaCreacion >= fechaInicio && p.FechaCreacion <= fechaFinal)
+                .OrderBy(p => p.FechaCreacion)
+                .Select(p => new PagoCreditoConsumoDTOViewReporte
+                {
+                    Id = p.Id,
+                    Codigo = p.CreditoConsumo.Codigo,
+                    Descripcion = p.CreditoConsumo.Descripcion,
+                    NombreTrabajador = p.CreditoConsumo.Trabajador.PrimerNombre + " " + p.CreditoConsumo.Trabajador.PrimerApellido,
+                    NumDoc = p.CreditoConsumo.Trabajador.NumDoc,
+                    RazonSocial = p.SubEmpresa.RazonSocial,
+                    Valor = p.Valor,
+                    Comprobante = p.Comprobante,
+                    Observacion = p.Observacion,
+                    FechaCreacion = p.FechaCreacion
+                })
+                .ToList();
         }
     }
 }

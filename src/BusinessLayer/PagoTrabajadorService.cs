@@ -4,6 +4,7 @@ using DataLayer;
 using Domain;
 using Domain.DTOs.AbonoPago;
 using Domain.DTOs.PagoTrabajador;
+using Domain.DTOs.Reporte;
 using Domain.Utils;
 using Microsoft.EntityFrameworkCore;
 using static BusinessLayer.CobroTrabajadorService;
@@ -21,6 +22,7 @@ namespace BusinessLayer
         Task<(bool, string)> Update(Guid id, CambioEstado cambioEstado, TokenInfo tokenInfo);
         Task<(bool, string)> AddAbonos(AbonoPagoDTOCreate abonoDTOCreate, TokenInfo tokenInfo);
         List<AbonoPagoDTOView> GetAbonosByIdpago(Guid idPagoTrabajador);
+        List<PagoTrabajdoresDTOViewReporte> GetGananciaSubEmpresa(TokenInfo tokenInfo, DateOnly fechaInicio, DateOnly fechaFinal);
     }
 
     /// <summary>
@@ -184,6 +186,24 @@ namespace BusinessLayer
                 .ToList();
             return abonos.Count == 0 ? null : abonos;
         }
+
+        /// <summary>Report: per client company, what the company's payments made on the days of the range earned.</summary>
+        public List<PagoTrabajdoresDTOViewReporte> GetGananciaSubEmpresa(TokenInfo tokenInfo, DateOnly fechaInicio, DateOnly fechaFinal) =>
+            _context.PagoTrabajadores
+                .Where(p => p.IdEmpresa == tokenInfo.IdEm && p.FechaCreacion >= fechaInicio && p.FechaCreacion <= fechaFinal)
+                .GroupBy(p => new { p.IdSubEmpresa, p.SubEmpresa.RazonSocial })
+                .Select(g => new PagoTrabajdoresDTOViewReporte
+                {
+                    IdSubEmpresa = g.Key.IdSubEmpresa,
+                    RazonSocial = g.Key.RazonSocial,
+                    CantidadPagos = g.Count(),
+                    Total = g.Sum(p => p.Total),
+                    TotalInteresesGanado = g.Sum(p => p.TotalInteresesGanado),
+                    TotalCobrosFijosGanado = g.Sum(p => p.TotalCobrosFijosGanado),
+                    TotalGanancia = g.Sum(p => p.TotalInteresesGanado + p.TotalCobrosFijosGanado)
+                })
+                .OrderBy(r => r.RazonSocial)
+                .ToList();
 
         /// <summary>The caller company's payments; a caller tied to a client company (role Cliente) sees only that company's.</summary>
         private IQueryable<PagoTrabajador> DelCliente(TokenInfo tokenInfo) =>

@@ -1,6 +1,7 @@
 using BusinessLayer.BDConsultasMetodos;
 using DataLayer;
 using Domain;
+using Domain.DTOs.Reporte;
 using Domain.DTOs.Solicitud;
 using Microsoft.EntityFrameworkCore;
 using System.Globalization;
@@ -18,6 +19,7 @@ namespace BusinessLayer
         Task Update(Guid id, SolicitudDTOEdit solicitudDTOEdit, TokenInfo tokenInfo);
         Task<(bool, string)> Patch(Guid id, Guid idEstado, TokenInfo tokenInfo);
         Task<(bool, string)> PatchDesembolso(Guid id, Guid idEstado, TokenInfo tokenInfo);
+        List<SolicitudDTOViewReporte> GetAllSolicitudesReporte(Guid? idTipoSolicitud, TokenInfo tokenInfo, DateOnly fechaInicio, DateOnly fechaFinal);
     }
 
     /// <summary>
@@ -154,6 +156,30 @@ namespace BusinessLayer
                 return (false, "La Solicitud No Es De Desembolso");
             await CambiarEstado(solicitud, estado, tokenInfo);
             return (true, "");
+        }
+
+        /// <summary>Report: the company's requests filed on the days of the range, of the type when one is given.</summary>
+        public List<SolicitudDTOViewReporte> GetAllSolicitudesReporte(Guid? idTipoSolicitud, TokenInfo tokenInfo, DateOnly fechaInicio, DateOnly fechaFinal)
+        {
+            var (desde, hasta) = RangoFechas.Dias(fechaInicio, fechaFinal);
+            return _context.Solicitudes
+                .Where(s => s.IdEmpresa == tokenInfo.IdEm && s.FechaCreacion >= desde && s.FechaCreacion < hasta
+                    && (idTipoSolicitud == null || s.IdTipoSolicitud == idTipoSolicitud))
+                .OrderBy(s => s.FechaCreacion)
+                .Select(s => new SolicitudDTOViewReporte
+                {
+                    Id = s.Id,
+                    NumSolicitud = s.NumSolicitud,
+                    NombreTipoSolicitud = s.TipoSolicitud.Nombre,
+                    NombreEstado = s.EstadoSolicitud.Nombre,
+                    NombreTrabajador = s.Trabajador.PrimerNombre + " " + s.Trabajador.PrimerApellido,
+                    NumDoc = s.Trabajador.NumDoc,
+                    RazonSocial = s.SubEmpresa.RazonSocial,
+                    Cupo = s.Cupo,
+                    Observacion = s.Observacion,
+                    FechaCreacion = s.FechaCreacion
+                })
+                .ToList();
         }
 
         private async Task<(Solicitud, EstadoSolicitud, string)> Cargar(Guid id, Guid idEstado)
