@@ -8,8 +8,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20241116011539_star43ç")]
     public partial class star43ç : Migration
     {
         /// <inheritdoc />

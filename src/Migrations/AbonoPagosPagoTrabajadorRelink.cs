@@ -8,8 +8,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20250220223833_26")]
     public partial class AbonoPagosPagoTrabajadorRelink : Migration
     {
         /// <inheritdoc />

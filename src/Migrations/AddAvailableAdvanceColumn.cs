@@ -8,8 +8,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20241204231104_1000")]
     public partial class AddAvailableAdvanceColumn : Migration
     {
         /// <inheritdoc />

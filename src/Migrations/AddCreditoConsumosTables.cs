@@ -8,8 +8,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20250625044458_33")]
     public partial class AddCreditoConsumosTables : Migration
     {
         /// <inheritdoc />

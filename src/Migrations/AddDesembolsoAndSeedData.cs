@@ -8,8 +8,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20250111181130_15")]
     public partial class AddDesembolsoAndSeedData : Migration
     {
         /// <inheritdoc />

@@ -8,8 +8,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20241220004421_8")]
     public partial class AddMontoCuotaSinInteresesAndSeedData : Migration
     {
         /// <inheritdoc />

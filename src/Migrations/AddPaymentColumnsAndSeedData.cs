@@ -8,8 +8,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20250104184857_12")]
     public partial class AddPaymentColumnsAndSeedData : Migration
     {
         /// <inheritdoc />

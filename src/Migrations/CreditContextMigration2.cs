@@ -9,8 +9,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20241227004416_11")]
     public partial class CreditContextMigration2 : Migration
     {
         /// <inheritdoc />

@@ -8,8 +8,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20250216204559_23")]
     public partial class CreditContextMigration4 : Migration
     {
         /// <inheritdoc />

@@ -8,8 +8,6 @@ using System;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20250302000843_30")]
     public partial class CreditContextMigration5 : Migration
     {
         /// <inheritdoc />

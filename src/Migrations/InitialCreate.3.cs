@@ -10,8 +10,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20241001231418_InitialCreate")]
     public partial class InitialCreate : Migration
     {
         /// <inheritdoc />
@@ -73,10 +71,13 @@ namespace CreditManagerApi.Migrations
                         principalColumn: "Id",
                         onDelete: ReferentialAction.Restrict);
                 });
+
+            CreateSubEmpresas(migrationBuilder);
+            CreateTrabajadores(migrationBuilder);
         }
 
         /// <inheritdoc />
-        protected override void Down(MigrationBuilder migrationBuilder)
+        private void DropPagoTrabajadores(MigrationBuilder migrationBuilder)
         {
             // Down removes only this table, together with its key and foreign keys. The "dbo"
             // schema is left in place.

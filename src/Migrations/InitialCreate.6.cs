@@ -9,12 +9,10 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20241001231418_InitialCreate")]
     public partial class InitialCreate : Migration
     {
         /// <inheritdoc />
-        protected override void Up(MigrationBuilder migrationBuilder)
+        private void CreateSubEmpresas(MigrationBuilder migrationBuilder)
         {
             // Creates one row per branch of a parent company. The principal tables
             // EmpresaMaestras, Municipios, Subscripciones and TipoEmpresas must already exist when

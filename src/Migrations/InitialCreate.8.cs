@@ -11,7 +11,7 @@ namespace CreditManagerApi.Migrations
     public partial class InitialCreate : Migration
     {
         /// <inheritdoc />
-        protected override void Up(MigrationBuilder migrationBuilder)
+        private void CreateTrabajadores(MigrationBuilder migrationBuilder)
         {
             // Every lookup key is nullable, so a worker row can be inserted before any bank,
             // company, risk level or other lookup is assigned; a null key skips its foreign key

@@ -41,8 +41,7 @@ namespace CreditManagerApi.Migrations
             migrationBuilder.DropTable(
                 name: "Documentos");
 
-            migrationBuilder.DropTable(
-                name: "PagoTrabajadores");
+            DropPagoTrabajadores(migrationBuilder);
 
             migrationBuilder.DropTable(
                 name: "RolPermisos");

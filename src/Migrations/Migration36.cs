@@ -10,8 +10,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 namespace CreditManagerApi.Migrations
 {
 	/// <inheritdoc />
-	[DbContext(typeof(CreditContext))]
-	[Migration("20250712000231_36")]
 	public partial class Migration36 : Migration
 	{
 		/// <inheritdoc />

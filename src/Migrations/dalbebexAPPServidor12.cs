@@ -8,8 +8,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20250520033738_dalbebexAPPServidor12")]
     public partial class dalbebexAPPServidor12 : Migration
     {
         /// <inheritdoc />

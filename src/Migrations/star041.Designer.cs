@@ -9,8 +9,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 
 namespace CreditManagerApi.Migrations
 {
-    [DbContext(typeof(CreditContext))]
-    [Migration("20240918002947_star041")]
     public partial class star041 : Migration
     {
         protected override void Down(MigrationBuilder migrationBuilder)

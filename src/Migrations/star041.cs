@@ -9,8 +9,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20240918002947_star041")]
     public partial class star041 : Migration
     {
         /// <inheritdoc />

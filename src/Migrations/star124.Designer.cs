@@ -11,8 +11,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 
 namespace CreditManagerApi.Migrations
 {
-    [DbContext(typeof(CreditContext))]
-    [Migration("20240920032037_star124")]
     partial class star124
     {
         /// <inheritdoc />

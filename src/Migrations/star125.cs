@@ -9,8 +9,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20240922043237_star125")]
     public partial class star125 : Migration
     {
         /// <inheritdoc />

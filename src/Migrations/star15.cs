@@ -14,8 +14,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20241019201021_star15")]
     public partial class star15 : Migration
     {
         /// <inheritdoc />

@@ -10,8 +10,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 
 namespace CreditManagerApi.Migrations
 {
-    [DbContext(typeof(CreditContext))]
-    [Migration("20241019203418_star19")]
     public partial class star19 : Migration
     {
         /// <inheritdoc />

@@ -11,8 +11,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 
 namespace CreditManagerApi.Migrations
 {
-    [DbContext(typeof(CreditContext))]
-    [Migration("20241027205542_star25")]
     public partial class star25 : Migration
     {
         protected override void Down(MigrationBuilder migrationBuilder)

@@ -10,8 +10,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20241027205542_star25")]
     public partial class star25 : Migration
     {
         /// <inheritdoc />

@@ -10,8 +10,6 @@ using System;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20241102010330_star30")]
     public partial class star30 : Migration
     {
         /// <inheritdoc />

@@ -10,8 +10,6 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20241011040242_star300")]
     public partial class star300 : Migration
     {
         /// <inheritdoc />

@@ -413,8 +413,8 @@ namespace CreditManagerApi.Migrations
                 table: "EstadoSolicitudes",
                 keyColumn: "Id",
                 keyValue: new Guid("e626ea69-e995-4462-be9a-905326714782"),
-                columns: new[] { "FechaCreacion", "FechaModificacion" },
-                values: new object[] { new DateTimeOffset(new DateTime(2024, 10, 3, 2, 23, 58, 950, DateTimeKind.Unspecified).AddTicks(213), new TimeSpan(0, 0, 0, 0, 0)), new DateTimeOffset(new DateTime(2024, 10, 3, 2, 23, 58, 950, DateTimeKind.Unspecified).AddTicks(213), new TimeSpan(0, 0, 0, 0, 0)) });
+                column: "FechaCreacion",
+                value: new DateTimeOffset(new DateTime(2024, 10, 3, 2, 23, 58, 950, DateTimeKind.Unspecified).AddTicks(213), new TimeSpan(0, 0, 0, 0, 0)));
 
             // Only FechaCreacion is set for the two Generos rows, and their values are two ticks
             // apart.

@@ -10,8 +10,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20241118014124_star56")]
     public partial class star56 : Migration
     {
         /// <inheritdoc />

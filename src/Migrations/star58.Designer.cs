@@ -8,8 +8,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace CreditManagerApi.Migrations
 {
-    [DbContext(typeof(CreditContext))]
-    [Migration("20241118015813_star58")]
     public partial class star58 : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)

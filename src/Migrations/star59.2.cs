@@ -1,5 +1,4 @@
 using System;
-using Domain.Entity;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable

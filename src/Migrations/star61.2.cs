@@ -16,10 +16,5 @@ namespace CreditManagerApi.Migrations
         protected override void Up(MigrationBuilder migrationBuilder)
         {
         }
-
-        /// <inheritdoc />
-        protected override void Down(MigrationBuilder migrationBuilder)
-        {
-        }
     }
 }

@@ -11,8 +11,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 
 namespace CreditManagerApi.Migrations
 {
-    [DbContext(typeof(CreditContext))]
-    [Migration("20241120045622_star75")]
     partial class star75
     {
         protected override void BuildTargetModel(ModelBuilder modelBuilder)

@@ -1,6 +1,7 @@
 #pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
 
 using System;
+using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Infrastructure;

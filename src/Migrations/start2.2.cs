@@ -8,8 +8,6 @@ using System;
 
 namespace CreditManagerApi.Migrations
 {
-    [DbContext(typeof(CreditContext))]
-    [Migration("20240905051419_start2")]
     public partial class start2 : Migration
     {
         /// <summary>

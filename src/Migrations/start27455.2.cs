@@ -7,8 +7,6 @@ namespace CreditManagerApi.Migrations
     using Microsoft.EntityFrameworkCore.Migrations;
     
     /// <inheritdoc />
-    [DbContext(typeof(DataLayer.CreditContext))]
-    [Migration("20240907053241_start27455")]
     public partial class start27455 : Migration
     {
         /// <inheritdoc />

@@ -1,5 +1,4 @@
 using DataLayer;
-using DataLayer.Models.CreditCard;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;

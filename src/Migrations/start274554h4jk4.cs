@@ -8,8 +8,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20240913040814_start274554h4jk4")]
     public partial class start274554h4jk4 : Migration
     {
         /// <inheritdoc />

@@ -9,8 +9,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20240913042311_start274554h4jk4sj")]
     public partial class start274554h4jk4sj : Migration
     {
         /// <inheritdoc />

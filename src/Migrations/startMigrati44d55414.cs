@@ -9,8 +9,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CreditContext))]
-    [Migration("20240901042731_startMigrati44d55414")]
     public partial class startMigrati44d55414 : Migration
     {
         /// <inheritdoc />
