@@ -407,8 +407,8 @@ namespace CreditManagerApi.Migrations
                 column: "FechaCreacion",
                 value: new DateTimeOffset(new DateTime(2024, 10, 3, 2, 23, 58, 950, DateTimeKind.Unspecified).AddTicks(243), new TimeSpan(0, 0, 0, 0, 0)));
 
-            // On this row both columns get the same instant, 950 ms plus 213 ticks. That makes
-            // creation time and modification time equal for this row.
+            // On this row FechaCreacion gets 950 ms plus 213 ticks. EstadoSolicitudes has no
+            // FechaModificacion column, so only the creation time is written.
             migrationBuilder.UpdateData(
                 table: "EstadoSolicitudes",
                 keyColumn: "Id",
