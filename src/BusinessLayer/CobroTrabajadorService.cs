@@ -5,6 +5,7 @@ using Domain;
 using Domain.DTOs.CobroTrabajador;
 using Domain.DTOs.Reporte;
 using Microsoft.EntityFrameworkCore;
+using static BusinessLayer.Montos;
 
 namespace BusinessLayer
 {
@@ -196,10 +197,6 @@ namespace BusinessLayer
         internal static IQueryable<CobroTrabajador> PorPagar(CreditContext context, DateOnly? fechaFinal = null) =>
             context.CobroTrabajadores.Where(c => (fechaFinal == null || c.FechaCobro <= fechaFinal)
                 && c.EstadoCredito.Aplica == EstadosAplica.CobroTrabajador && c.EstadoCredito.Nombre == "Pendiente Por Pagar");
-
-        /// <summary>An amount kept as text (invariant decimal string); null or blank reads as 0.</summary>
-        internal static decimal Monto(string valor) =>
-            string.IsNullOrWhiteSpace(valor) ? 0m : decimal.Parse(valor, CultureInfo.InvariantCulture);
 
         internal static string Nombre(Trabajador t) => t == null ? null
             : string.Join(" ", new[] { t.PrimerNombre, t.SegundoNombre, t.PrimerApellido, t.SegundoApellido }.Where(s => !string.IsNullOrWhiteSpace(s)));

@@ -4,6 +4,7 @@ using Domain.DTOs.CreditoConsumo;
 using Domain.Models.DTOs;
 using Microsoft.EntityFrameworkCore;
 using System.Globalization;
+using static BusinessLayer.Montos;
 
 namespace BusinessLayer
 {
@@ -140,7 +141,7 @@ namespace BusinessLayer
             var pagado = context.PagoCreditoConsumos
                 .Where(p => p.IdCreditoConsumo == idCreditoConsumo && p.Estado)
                 .Sum(p => p.Valor);
-            return (rangos.Sum(r => decimal.Parse(r, CultureInfo.InvariantCulture)), pagado);
+            return (rangos.Sum(Monto), pagado);
         }
 
         private static IQueryable<CreditoConsumoDTOView> Vistas(IQueryable<CreditoConsumo> creditos)

@@ -5,6 +5,7 @@ using Domain;
 using Domain.DTOs.Credito;
 using Microsoft.EntityFrameworkCore;
 using System.Globalization;
+using static BusinessLayer.Montos;
 
 namespace BusinessLayer
 {
@@ -110,7 +111,7 @@ namespace BusinessLayer
         {
             var credito = await _context.Creditos.FirstOrDefaultAsync(c => c.Id == id)
                 ?? throw new AggregateException(new Exception("Credito No Existe"));
-            var consumido = Numero(credito.CupoConsumido);
+            var consumido = Monto(credito.CupoConsumido);
             if (creditoParcialDTOEdit.CupoAprobado < consumido)
                 return (false, "El Cupo Aprobado No Puede Ser Menor Al Cupo Consumido");
 
@@ -179,16 +180,16 @@ namespace BusinessLayer
                 CupoSolicitado = c.Solicitud?.Cupo ?? 0m,
                 IdEstadoSolicitud = c.Solicitud?.IdEstadoSolicitud ?? Guid.Empty,
                 Estado = c.Solicitud?.EstadoSolicitud?.Nombre,
-                CupoAprobado = Numero(c.CupoAprobado),
+                CupoAprobado = Monto(c.CupoAprobado),
                 IdEstadoCredito = c.IdEstadoCredito,
                 EstadoCredito = c.EstadoCredito?.Nombre,
-                CupoConsumido = c.CupoConsumido == null ? null : Numero(c.CupoConsumido),
-                CupoDisponible = Numero(c.CupoDisponible),
+                CupoConsumido = c.CupoConsumido == null ? null : Monto(c.CupoConsumido),
+                CupoDisponible = Monto(c.CupoDisponible),
                 FechaVencimiento = Fecha(c.FechaVencimiento),
                 IdTipoPago = c.IdTipoPago ?? Guid.Empty,
                 NombreTipoPago = c.TipoPago?.Nombre,
                 IdTasaInteres = c.IdTasaInteres ?? Guid.Empty,
-                PorcTasaInteres = Numero(c.PorcTasaInteres),
+                PorcTasaInteres = Monto(c.PorcTasaInteres),
                 IdUsuarioAprueba = c.IdUsuarioAprueba,
                 FechaAprobacion = Fecha(c.FechaAprobacion),
                 IdCapitalInversion = c.IdCapitalInversion ?? Guid.Empty,
@@ -198,9 +199,5 @@ namespace BusinessLayer
 
         private static DateTimeOffset Fecha(DateOnly? fecha) =>
             fecha.HasValue ? new DateTimeOffset(fecha.Value.ToDateTime(TimeOnly.MinValue), TimeSpan.Zero) : default;
-
-        private static decimal Numero(string texto) => decimal.Parse(texto ?? "0", CultureInfo.InvariantCulture);
-
-        private static string Texto(decimal valor) => valor.ToString(CultureInfo.InvariantCulture);
     }
 }

@@ -5,6 +5,7 @@ using Domain.DTOs.DetalleConsumo;
 using Domain.DTOs.Reporte;
 using Microsoft.EntityFrameworkCore;
 using System.Globalization;
+using static BusinessLayer.Montos;
 
 namespace BusinessLayer
 {
@@ -140,13 +141,13 @@ namespace BusinessLayer
                     NumDoc = d.Trabajador?.NumDoc,
                     RazonSocial = d.SubEmpresa?.RazonSocial,
                     NombreTipoConsumo = d.TipoConsumo?.Nombre,
-                    MontoConsumo = Leer(d.MontoConsumo),
+                    MontoConsumo = Monto(d.MontoConsumo),
                     cantidadCuotas = d.cantidadCuotas,
-                    MontoCuotas = Leer(d.MontoCuotas),
-                    PorcTasaInteres = Leer(d.PorcTasaInteres),
-                    ValorAval = Leer(d.ValorAval),
-                    ValorFirmaE = Leer(d.ValorFirmaE),
-                    ValorTarjeta = Leer(d.ValorTarjeta),
+                    MontoCuotas = Monto(d.MontoCuotas),
+                    PorcTasaInteres = Monto(d.PorcTasaInteres),
+                    ValorAval = Monto(d.ValorAval),
+                    ValorFirmaE = Monto(d.ValorFirmaE),
+                    ValorTarjeta = Monto(d.ValorTarjeta),
                     NumeroFactura = d.NumeroFactura,
                     CuentaDestino = d.CuentaDestino,
                     NumeroCuentaBancaria = d.CuentaBancaria?.NumeroCuenta,
@@ -267,9 +268,9 @@ namespace BusinessLayer
             }
             else if (estado.Nombre == "Rechazado")
             {
-                var monto = Leer(detalle.MontoConsumo);
-                detalle.Credito.CupoConsumido = Texto(Leer(detalle.Credito.CupoConsumido) - monto);
-                detalle.Credito.CupoDisponible = Texto(Leer(detalle.Credito.CupoDisponible) + monto);
+                var monto = Monto(detalle.MontoConsumo);
+                detalle.Credito.CupoConsumido = Texto(Monto(detalle.Credito.CupoConsumido) - monto);
+                detalle.Credito.CupoDisponible = Texto(Monto(detalle.Credito.CupoDisponible) + monto);
                 detalle.Credito.FechaModificacion = DateTimeOffset.UtcNow;
                 detalle.Credito.IdUsuarioModificacion = tokenInfo.IdUsuario;
                 mensaje = "Detalle Consumo Rechazado";
@@ -345,13 +346,13 @@ namespace BusinessLayer
             {
                 return (null, "El Credito No Esta Activo");
             }
-            var disponible = Leer(credito.CupoDisponible);
+            var disponible = Monto(credito.CupoDisponible);
             if (monto > disponible)
             {
                 return (null, $"El Monto Supera El Cupo Disponible ({Texto(disponible)})");
             }
 
-            credito.CupoConsumido = Texto(Leer(credito.CupoConsumido) + monto);
+            credito.CupoConsumido = Texto(Monto(credito.CupoConsumido) + monto);
             credito.CupoDisponible = Texto(disponible - monto);
             credito.FechaModificacion = DateTimeOffset.UtcNow;
             credito.IdUsuarioModificacion = tokenInfo.IdUsuario;
@@ -372,8 +373,8 @@ namespace BusinessLayer
                 Cobrado = false,
                 MontoConsumo = Texto(monto),
                 cantidadCuotas = cantidadCuotas,
-                PorcTasaInteres = Texto(Leer(credito.PorcTasaInteres)),
-                MontoCuotas = Texto(Cuotas(monto, cantidadCuotas, Leer(credito.PorcTasaInteres))[0].Cuota),
+                PorcTasaInteres = Texto(Monto(credito.PorcTasaInteres)),
+                MontoCuotas = Texto(Cuotas(monto, cantidadCuotas, Monto(credito.PorcTasaInteres))[0].Cuota),
                 ValorAval = Texto(0m),
                 ValorFirmaE = Texto(0m),
                 ValorTarjeta = Texto(0m),
@@ -417,13 +418,13 @@ namespace BusinessLayer
                 IdUsuarioModificacion = tokenInfo.IdUsuario
             };
 
-            var cuotas = Cuotas(Leer(detalle.MontoConsumo), detalle.cantidadCuotas, Leer(detalle.PorcTasaInteres));
+            var cuotas = Cuotas(Monto(detalle.MontoConsumo), detalle.cantidadCuotas, Monto(detalle.PorcTasaInteres));
             for (var i = 0; i < cuotas.Count; i++)
             {
                 _context.CobroTrabajadores.Add(Cuota(i + 1, cuotas[i].SinIntereses, cuotas[i].Cuota, false));
             }
 
-            var cobrosFijos = Leer(detalle.ValorAval) + Leer(detalle.ValorFirmaE) + Leer(detalle.ValorTarjeta);
+            var cobrosFijos = Monto(detalle.ValorAval) + Monto(detalle.ValorFirmaE) + Monto(detalle.ValorTarjeta);
             if (cobrosFijos > 0)
             {
                 _context.CobroTrabajadores.Add(Cuota(1, cobrosFijos, cobrosFijos, true));
@@ -478,13 +479,13 @@ namespace BusinessLayer
             NombreTipoConsumo = d.TipoConsumo?.Nombre,
             IdEstadoCredito = d.IdEstadoCredito,
             NombreEstado = d.EstadoCredito?.Nombre,
-            MontoConsumo = Leer(d.MontoConsumo),
+            MontoConsumo = Monto(d.MontoConsumo),
             cantidadCuotas = d.cantidadCuotas,
-            MontoCuotas = Leer(d.MontoCuotas),
-            PorcTasaInteres = Leer(d.PorcTasaInteres),
-            ValorAval = Leer(d.ValorAval),
-            ValorFirmaE = Leer(d.ValorFirmaE),
-            ValorTarjeta = Leer(d.ValorTarjeta),
+            MontoCuotas = Monto(d.MontoCuotas),
+            PorcTasaInteres = Monto(d.PorcTasaInteres),
+            ValorAval = Monto(d.ValorAval),
+            ValorFirmaE = Monto(d.ValorFirmaE),
+            ValorTarjeta = Monto(d.ValorTarjeta),
             NumeroFactura = d.NumeroFactura,
             CuentaDestino = d.CuentaDestino,
             IdCuentaBancaria = d.IdCuentaBancaria,
@@ -504,9 +505,5 @@ namespace BusinessLayer
 
         private Task<Guid> TipoConsumo(string nombre) =>
             _context.TipoConsumos.Where(t => t.Nombre == nombre).Select(t => t.Id).FirstOrDefaultAsync();
-
-        private static decimal Leer(string valor) => decimal.Parse(string.IsNullOrWhiteSpace(valor) ? "0" : valor, CultureInfo.InvariantCulture);
-
-        private static string Texto(decimal valor) => valor.ToString(CultureInfo.InvariantCulture);
     }
 }

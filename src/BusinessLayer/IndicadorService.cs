@@ -4,6 +4,7 @@ using Domain.Models;
 using Domain.Models.Excepciones;
 using Microsoft.EntityFrameworkCore;
 using static BusinessLayer.CobroTrabajadorService;
+using static BusinessLayer.Montos;
 
 namespace BusinessLayer
 {

@@ -6,6 +6,7 @@ using Domain.DTOs.PagoAliado;
 using Domain.Utils;
 using Microsoft.EntityFrameworkCore;
 using System.Globalization;
+using static BusinessLayer.Montos;
 
 namespace BusinessLayer
 {
@@ -81,7 +82,7 @@ namespace BusinessLayer
 
             foreach (var consumo in consumos)
             {
-                var valor = decimal.Parse(consumo.MontoConsumo ?? "0", CultureInfo.InvariantCulture);
+                var valor = Monto(consumo.MontoConsumo);
                 var comision = Math.Round(valor * porcentaje / 100m, 2);
                 pago.DetallePagoAliados.Add(new DetallePagoAliado
                 {

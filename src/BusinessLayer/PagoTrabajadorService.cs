@@ -8,6 +8,7 @@ using Domain.DTOs.Reporte;
 using Domain.Utils;
 using Microsoft.EntityFrameworkCore;
 using static BusinessLayer.CobroTrabajadorService;
+using static BusinessLayer.Montos;
 
 namespace BusinessLayer
 {

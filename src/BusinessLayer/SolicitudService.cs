@@ -5,6 +5,7 @@ using Domain.DTOs.Reporte;
 using Domain.DTOs.Solicitud;
 using Microsoft.EntityFrameworkCore;
 using System.Globalization;
+using static BusinessLayer.Montos;
 
 namespace BusinessLayer
 {
@@ -138,8 +139,8 @@ namespace BusinessLayer
                         .FirstOrDefaultAsync();
                     if (credito == null)
                         return (false, "El Trabajador No Tiene Un Credito Para Aumentar");
-                    credito.CupoAprobado = Texto(Numero(credito.CupoAprobado) + solicitud.Cupo);
-                    credito.CupoDisponible = Texto(Numero(credito.CupoDisponible) + solicitud.Cupo);
+                    credito.CupoAprobado = Texto(Monto(credito.CupoAprobado) + solicitud.Cupo);
+                    credito.CupoDisponible = Texto(Monto(credito.CupoDisponible) + solicitud.Cupo);
                     credito.FechaModificacion = DateTimeOffset.UtcNow;
                     credito.IdUsuarioModificacion = tokenInfo.IdUsuario;
                 }
@@ -263,9 +264,5 @@ namespace BusinessLayer
                     RazonSocial = s.SubEmpresa.RazonSocial
                 });
         }
-
-        private static decimal Numero(string texto) => decimal.Parse(texto ?? "0", CultureInfo.InvariantCulture);
-
-        private static string Texto(decimal valor) => valor.ToString(CultureInfo.InvariantCulture);
     }
 }

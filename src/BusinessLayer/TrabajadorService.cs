@@ -5,6 +5,7 @@ using Domain.DTOs.Trabajador;
 using Microsoft.EntityFrameworkCore;
 using System.Globalization;
 using System.Linq.Expressions;
+using static BusinessLayer.Montos;
 
 namespace BusinessLayer
 {
@@ -115,8 +116,6 @@ namespace BusinessLayer
                 }).ToList();
             return (true, "", new TrabajadorConsultaDTOView { Trabajador = trabajador, Empresa = empresa, Creditos = creditos });
         }
-
-        private static decimal Monto(string valor) => decimal.Parse(valor ?? "0", CultureInfo.InvariantCulture);
 
         private static void Asignar(Trabajador t, TrabajadorDTOCreate dto, TokenInfo tokenInfo)
         {
