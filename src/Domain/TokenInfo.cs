@@ -10,6 +10,5 @@ namespace Domain
         public Guid IdSubEmpresa { get; set; }
         public string IdTra { get; set; } // text: TrabajadoresController reads it with Guid.Parse
         public string Rol { get; set; }
-        public string Correo { get; set; }
     }
 }

@@ -24,8 +24,7 @@ namespace CreditManagerApi.Utils
                 IdEm = ClaimGuid(user, "IdEm"),
                 IdSubEmpresa = ClaimGuid(user, "IdSubEmpresa"),
                 IdTra = ClaimGuid(user, "IdTra").ToString(),
-                Rol = user?.FindFirst(ClaimTypes.Role)?.Value,
-                Correo = user?.FindFirst("correo")?.Value
+                Rol = user?.FindFirst(ClaimTypes.Role)?.Value
             };
         }
 
