@@ -336,7 +336,7 @@ namespace BusinessLayer
             {
                 return (null, "El Monto Y La Cantidad De Cuotas Deben Ser Mayores A Cero");
             }
-            var credito = await _context.Creditos.Include(c => c.Trabajador)
+            var credito = await _context.Creditos.Include(c => c.Trabajador).Include(c => c.TipoPago)
                 .FirstOrDefaultAsync(c => c.Id == idCredito && c.IdEmpresa == tokenInfo.IdEm);
             if (credito == null)
             {
@@ -374,7 +374,7 @@ namespace BusinessLayer
                 MontoConsumo = Texto(monto),
                 cantidadCuotas = cantidadCuotas,
                 PorcTasaInteres = Texto(Monto(credito.PorcTasaInteres)),
-                MontoCuotas = Texto(Cuotas(monto, cantidadCuotas, Monto(credito.PorcTasaInteres))[0].Cuota),
+                MontoCuotas = Texto(Cuotas(monto, cantidadCuotas, Monto(credito.PorcTasaInteres), credito.TipoPago?.Nombre)[0].Cuota),
                 ValorAval = Texto(0m),
                 ValorFirmaE = Texto(0m),
                 ValorTarjeta = Texto(0m),
@@ -418,7 +418,7 @@ namespace BusinessLayer
                 IdUsuarioModificacion = tokenInfo.IdUsuario
             };
 
-            var cuotas = Cuotas(Monto(detalle.MontoConsumo), detalle.cantidadCuotas, Monto(detalle.PorcTasaInteres));
+            var cuotas = Cuotas(Monto(detalle.MontoConsumo), detalle.cantidadCuotas, Monto(detalle.PorcTasaInteres), tipoPago);
             for (var i = 0; i < cuotas.Count; i++)
             {
                 _context.CobroTrabajadores.Add(Cuota(i + 1, cuotas[i].SinIntereses, cuotas[i].Cuota, false));
@@ -431,10 +431,15 @@ namespace BusinessLayer
             }
         }
 
-        private static List<(decimal SinIntereses, decimal Cuota)> Cuotas(decimal monto, int cantidadCuotas, decimal porcTasaInteres)
+        /// <summary>
+        /// Equal capital installments, each with simple interest for one pay period: the credit's
+        /// yearly rate (TasaIntereses.Porcentaje) over the periods of a year of its TipoPago.
+        /// </summary>
+        private static List<(decimal SinIntereses, decimal Cuota)> Cuotas(decimal monto, int cantidadCuotas, decimal porcTasaInteres, string tipoPago)
         {
+            var periodosPorAno = tipoPago switch { "Quincenal" => 24m, "Semanal" => 52m, _ => 12m };
             var capital = Math.Round(monto / cantidadCuotas, 2);
-            var interes = Math.Round(monto * porcTasaInteres / 100m, 2);
+            var interes = Math.Round(monto * porcTasaInteres / 100m / periodosPorAno, 2);
             return Enumerable.Range(1, cantidadCuotas)
                 .Select(n => n < cantidadCuotas ? capital : monto - capital * (cantidadCuotas - 1))
                 .Select(sinIntereses => (sinIntereses, sinIntereses + interes))

@@ -39,7 +39,7 @@ namespace CreditManagerApi.Tests
                 };
                 var credito = new Credito
                 {
-                    Id = Guid.NewGuid(), CupoAprobado = "1000", CupoConsumido = "0", CupoDisponible = "1000", PorcTasaInteres = "2",
+                    Id = Guid.NewGuid(), CupoAprobado = "1000", CupoConsumido = "0", CupoDisponible = "1000", PorcTasaInteres = "24",
                     FechaCreacion = ahora, FechaModificacion = ahora, IdEmpresa = ApiFactory.EmpresaSeed, IdSolicitud = solicitud.Id,
                     IdEstadoCredito = await EstadosAplica.IdEstadoCredito(db, EstadosAplica.Credito, estadoCredito),
                     IdTipoPago = (await db.TipoPagos.FirstAsync(t => t.Nombre == tipoPago)).Id,
@@ -174,7 +174,7 @@ namespace CreditManagerApi.Tests
             Assert.Equal(HttpStatusCode.OK, (await admin.PatchAsync($"api/DetalleConsumos/{id}?idEstado={aprobado}", null)).StatusCode);
             var cuotas = await Cuotas(id);
             var hoy = DateOnly.FromDateTime(DateTime.Now);
-            Assert.Equal(new[] { (1, false, 104m, hoy.AddDays(7)), (2, false, 104m, hoy.AddDays(14)), (1, true, 30m, hoy.AddDays(7)) },
+            Assert.Equal(new[] { (1, false, 100.92m, hoy.AddDays(7)), (2, false, 100.92m, hoy.AddDays(14)), (1, true, 30m, hoy.AddDays(7)) },
                 cuotas.Select(c => (c.NumCuota, c.CobroFijo, Dec(c.MontoCuota), c.FechaCobro)));
 
             var pagado = await Estado("DC", "Pagado");

@@ -9,7 +9,7 @@ namespace CreditManagerApi.Tests
 {
     /// <summary>
     /// Reports and indicators over one set made through the API in a master company of its own, so that
-    /// company-wide figures are exactly the set's: a credit of 1000 at 2 % (request approved by an Analista),
+    /// company-wide figures are exactly the set's: a credit of 1000 at 24 % a year, 2 % a month (request approved by an Analista),
     /// two purchases at an ally (300 in 3 installments, 200 in 1) and a disbursement (100 in 2, fixed charges
     /// 10 + 5 + 15) approved, the disbursement paid out, a company payment settling the installments due in a
     /// month, and a consumer credit charged 80 and paid 30.
@@ -79,7 +79,7 @@ namespace CreditManagerApi.Tests
             });
             var (worker, analista, aliado, admin) = (_api.ClientFor(correos[0]), _api.ClientFor(correos[1]), _api.ClientFor(correos[2]), _api.ClientFor(correoAdmin));
 
-            await Ok(admin.PostAsJsonAsync("api/TasaIntereses", new { nombre = "Nomina", porcentaje = 2m, porcentajeMensual = 2m, porcentajeDiario = 0.07m, vigencia = Hoy }));
+            await Ok(admin.PostAsJsonAsync("api/TasaIntereses", new { nombre = "Nomina", porcentaje = 24m, porcentajeMensual = 2m, porcentajeDiario = 0.065753m, vigencia = Hoy }));
             await Ok(admin.PostAsJsonAsync("api/CobroFijos", new { periodo = DateTime.Now.Year, valorAval = 10m, valorFirmaElectronica = 5m, valorTarjeta = 15m }));
 
             var tipoCredito = await _api.Db(db => db.TipoSolicitudes.Where(t => t.Nombre == "Credito").Select(t => t.Id).FirstAsync());
