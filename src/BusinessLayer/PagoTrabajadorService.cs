@@ -68,8 +68,7 @@ namespace BusinessLayer
         /// <summary>
         /// Writes the payment and settles its installments: each is marked paid (ValorPago = MontoCuota,
         /// ValorPendiente = 0) under a DetallePagoTrabajador. Interest earned is MontoCuota - MontoCuotaSinIntereses;
-        /// the fixed charges (ValorAval + ValorFirmaE + ValorTarjeta of the consumption) are earned in equal parts
-        /// by the consumption's CobroFijo installments.
+        /// the fixed charges earned are the CobroFijo installments (the consumption's ValorAval + ValorFirmaE + ValorTarjeta).
         /// </summary>
         private async Task Liquidar(PagoTrabajadorDTOCreate dto, Guid? idTrabajador, TokenInfo tokenInfo)
         {
@@ -79,12 +78,6 @@ namespace BusinessLayer
                 .ToListAsync();
             if (cuotas.Count == 0)
                 throw new ReglaNegocioException("No hay cuotas pendientes por pagar a la fecha de corte.");
-
-            var consumosFijos = cuotas.Where(c => c.CobroFijo).Select(c => c.IdDetalleconsumo).Distinct().ToList();
-            var fijoPorCuota = (await _context.DetalleConsumos.Where(d => consumosFijos.Contains(d.Id))
-                    .Select(d => new { d.Id, d.ValorAval, d.ValorFirmaE, d.ValorTarjeta, Cuotas = d.CobroTrabajadores.Count(c => c.CobroFijo) })
-                    .ToListAsync())
-                .ToDictionary(d => d.Id, d => (Monto(d.ValorAval) + Monto(d.ValorFirmaE) + Monto(d.ValorTarjeta)) / d.Cuotas);
 
             var idPagado = await EstadosAplica.IdEstadoCredito(_context, EstadosAplica.CobroTrabajador, "Pagado");
             var pago = new PagoTrabajador
@@ -104,7 +97,7 @@ namespace BusinessLayer
                 IdUsuarioCreacion = tokenInfo.IdUsuario,
                 Total = cuotas.Sum(c => Monto(c.MontoCuota)),
                 TotalInteresesGanado = cuotas.Sum(c => Monto(c.MontoCuota) - Monto(c.MontoCuotaSinIntereses)),
-                TotalCobrosFijosGanado = cuotas.Where(c => c.CobroFijo).Sum(c => fijoPorCuota[c.IdDetalleconsumo])
+                TotalCobrosFijosGanado = cuotas.Where(c => c.CobroFijo).Sum(c => Monto(c.MontoCuota))
             };
             _context.PagoTrabajadores.Add(pago);
 

@@ -20,7 +20,8 @@ namespace CreditManagerApi.Tests
 
         /// <summary>
         /// A new worker of the client company with an approved consumption (fixed charges 50 + 20 + 30) and its
-        /// installments as the consumption's approval writes them: (days from today, MontoCuota, MontoCuotaSinIntereses, CobroFijo).
+        /// installments as the consumption's approval writes them: (days from today, MontoCuota, MontoCuotaSinIntereses, CobroFijo);
+        /// the fixed charges are one CobroFijo installment without interest.
         /// </summary>
         private async Task<Trabajador> ConsumoAprobado(SubEmpresa sub, params (int dias, decimal monto, decimal sinInteres, bool fijo)[] cuotas)
         {
@@ -77,23 +78,23 @@ namespace CreditManagerApi.Tests
         public async Task A_company_payment_settles_the_installments_due_by_the_cut_date_and_sums_them()
         {
             var sub = await _api.CrearSubEmpresa();
-            await ConsumoAprobado(sub, (-5, 1100m, 1000m, true), (25, 1100m, 1000m, true));
+            await ConsumoAprobado(sub, (-5, 1100m, 1000m, false), (25, 1100m, 1000m, false), (-5, 100m, 100m, true));
             await ConsumoAprobado(sub, (0, 550m, 500m, false));
             var admin = _api.ClientFor(ApiFactory.SuperAdmin);
             var url = $"api/CobroTrabajadores/AllTrabajador?fechaFinal={Hoy:yyyy-MM-dd}&IdSubEmpresa={sub.Id}";
 
             var debidas = (await (await admin.GetAsync(url)).Body()).Data().EnumerateArray().ToList();
-            Assert.Equal(2, debidas.Count);
+            Assert.Equal(3, debidas.Count);
             Assert.DoesNotContain(debidas, c => c.GetProperty("fechaCobro").GetString() == Hoy.AddDays(25).ToString("yyyy-MM-dd"));
 
             Assert.Equal(HttpStatusCode.OK, (await admin.PostAsJsonAsync("api/PagoTrabajadores", Pago(sub))).StatusCode);
             var pago = await PagoDe(sub);
-            Assert.Equal((1650m, 150m, 50m), (pago.Total, pago.TotalInteresesGanado, pago.TotalCobrosFijosGanado)); // 100 of fixed charges over 2 CobroFijo installments
+            Assert.Equal((1750m, 150m, 100m), (pago.Total, pago.TotalInteresesGanado, pago.TotalCobrosFijosGanado));
             Assert.NotNull(pago.Consecutivo);
             var cuotas = await _api.Db(db => db.CobroTrabajadores.Include(c => c.EstadoCredito).Where(c => c.IdSubEmpresa == sub.Id).OrderBy(c => c.FechaCobro).ToListAsync());
-            Assert.Equal(new[] { "Pagado", "Pagado", "Pendiente Por Pagar" }, cuotas.Select(c => c.EstadoCredito.Nombre));
-            Assert.Equal(("1100", "0"), (cuotas[0].ValorPago, cuotas[0].ValorPendiente));
-            Assert.Equal(2, await _api.Db(db => db.DetallePagoTrabajadores.CountAsync(d => d.IdPagoTrabajador == pago.Id)));
+            Assert.Equal(new[] { "Pagado", "Pagado", "Pagado", "Pendiente Por Pagar" }, cuotas.Select(c => c.EstadoCredito.Nombre));
+            Assert.Equal(("1100", "0"), (cuotas.First(c => !c.CobroFijo).ValorPago, cuotas.First(c => !c.CobroFijo).ValorPendiente));
+            Assert.Equal(3, await _api.Db(db => db.DetallePagoTrabajadores.CountAsync(d => d.IdPagoTrabajador == pago.Id)));
 
             var despues = await (await admin.GetAsync(url)).Body();
             Assert.Equal(204, despues.GetProperty("statusCode").GetInt32());
@@ -103,7 +104,7 @@ namespace CreditManagerApi.Tests
             var tabla = (await (await admin.GetAsync($"api/PagoTrabajadores/Tabla?IdEstadoCobroPago={pago.IdEstadoCobroPago}")).Body()).Data();
             Assert.Contains(tabla.EnumerateArray(), p => p.GetProperty("id").GetGuid() == pago.Id);
             var uno = (await (await admin.GetAsync($"api/PagoTrabajadores/{pago.Id}")).Body()).Data();
-            Assert.Equal(2, uno.GetProperty("detalles").GetArrayLength());
+            Assert.Equal(3, uno.GetProperty("detalles").GetArrayLength());
             Assert.Equal(HttpStatusCode.NoContent, (await admin.GetAsync($"api/PagoTrabajadores/Individual/{pago.Id}")).StatusCode);
             Assert.Equal(HttpStatusCode.BadRequest, (await admin.GetAsync($"api/PagoTrabajadores/{Guid.Empty}")).StatusCode);
         }
