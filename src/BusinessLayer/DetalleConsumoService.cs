@@ -99,10 +99,17 @@ namespace BusinessLayer
 
         public List<DetalleConsumoDTOView> GetAllPagoAlido(DateTimeOffset fechaFinal, Guid idSubEmpresa, TokenInfo tokenInfo)
         {
-            return Lista(Consulta().Where(d => d.IdEmpresa == tokenInfo.IdEm && d.IdSubEmpresa == idSubEmpresa
-                && !d.Desembolso && !d.Cobrado && d.FechaCreacion <= fechaFinal
-                && d.EstadoCredito.Aplica == EstadosAplica.DetalleConsumo && d.EstadoCredito.Nombre == "Aprobado"));
+            return Lista(PorPagarAliado(Consulta(), tokenInfo.IdEm, idSubEmpresa, fechaFinal));
         }
+
+        /// <summary>
+        /// An ally's approved purchases up to the cut instant not yet paid to it (Cobrado): what
+        /// AllPagoAlido lists and a PagoAliado pays.
+        /// </summary>
+        internal static IQueryable<DetalleConsumo> PorPagarAliado(IQueryable<DetalleConsumo> consumos, Guid idEmpresa, Guid idSubEmpresa, DateTimeOffset fechaFinal) =>
+            consumos.Where(d => d.IdEmpresa == idEmpresa && d.IdSubEmpresa == idSubEmpresa
+                && !d.Desembolso && !d.Cobrado && d.FechaCreacion <= fechaFinal
+                && d.EstadoCredito.Aplica == EstadosAplica.DetalleConsumo && d.EstadoCredito.Nombre == "Aprobado");
 
         /// <summary>
         /// Report: the company's purchases at allies in the state, created between the two instants; an Aliado

@@ -47,11 +47,9 @@ namespace BusinessLayer
                 return (false, "La Empresa Aliada No Existe");
 
             var fechaFinal = DateOnly.FromDateTime(pagoAliadoDTOCreate.FechaFinal.Date);
-            var hasta = new DateTimeOffset(fechaFinal.AddDays(1).ToDateTime(TimeOnly.MinValue), TimeSpan.Zero);
-            var idAprobado = await EstadosAplica.IdEstadoCredito(_context, EstadosAplica.DetalleConsumo, "Aprobado");
-            var consumos = await _context.DetalleConsumos
-                .Where(c => c.IdSubEmpresa == aliado.Id && c.IdEmpresa == tokenInfo.IdEm && c.IdEstadoCredito == idAprobado
-                            && c.FechaCreacion < hasta && !c.Cobrado)
+            // The cut runs to the end of that day, as DetalleConsumosController/AllPagoAlido takes it.
+            DateTimeOffset hasta = pagoAliadoDTOCreate.FechaFinal.Date.AddDays(1).AddTicks(-1).ToUniversalTime();
+            var consumos = await DetalleConsumoService.PorPagarAliado(_context.DetalleConsumos, tokenInfo.IdEm, aliado.Id, hasta)
                 .OrderBy(c => c.FechaCreacion)
                 .ToListAsync();
             if (consumos.Count == 0)
