@@ -77,11 +77,7 @@ namespace BusinessLayer
 
         public async Task Delete(Guid id)
         {
-            var cobroFijo = await _repository.GetById(id);
-            if (cobroFijo != null)
-            {
-                await _repository.Delete(cobroFijo);
-            }
+            await _repository.Delete(await _repository.GetById(id));
         }
 
         private IQueryable<CobroFijoDTOView> Vistas()

@@ -26,7 +26,7 @@ namespace BusinessLayer
         public async Task<(bool, string)> Add(CorreoExcluidoDTOCreate correoExcluidoDTOCreate)
         {
             var correo = correoExcluidoDTOCreate.Correo;
-            if (await _context.CorreosExcluidos.AnyAsync(c => c.Correo.ToLower() == correo.ToLower()))
+            if (await _context.CorreosExcluidos.AnyAsync(c => c.Correo == correo))
             {
                 return (false, $"El correo {correo} ya está excluido");
             }

@@ -59,11 +59,11 @@ namespace BusinessLayer
             return Lista(ConVistas().Where(c => c.IdEmpresa == tokenInfo.IdEm && c.IdEstadoCredito == idEstadoCredito));
         }
 
-        /// <summary>The company's credits on which no fixed charge (a "Cobros Fijos" consumption) was applied yet.</summary>
+        /// <summary>The company's credits on which no fixed charge (a "Cobros Fijos" consumption not rejected) was applied yet.</summary>
         public List<CreditoInfo> GetAllCreditosSinCobrosFijos(TokenInfo tokenInfo)
         {
             return Lista(ConVistas().Where(c => c.IdEmpresa == tokenInfo.IdEm
-                && !c.DetalleConsumos.Any(d => d.TipoConsumo.Nombre == TipoCobrosFijos)));
+                && !c.DetalleConsumos.Any(d => d.TipoConsumo.Nombre == TipoCobrosFijos && d.EstadoCredito.Nombre != "Rechazado")));
         }
 
         /// <summary>
@@ -76,7 +76,8 @@ namespace BusinessLayer
                 && _context.Solicitudes.Any(s => s.IdTrabajador == c.IdTrabajador
                     && s.TipoSolicitud.Nombre == SolicitudService.TipoAumento
                     && s.EstadoSolicitud.Nombre == SolicitudService.Aprobada
-                    && !c.DetalleConsumos.Any(d => d.TipoConsumo.Nombre == TipoCobrosFijos && d.FechaCreacion >= s.FechaModificacion))));
+                    && !c.DetalleConsumos.Any(d => d.TipoConsumo.Nombre == TipoCobrosFijos && d.EstadoCredito.Nombre != "Rechazado"
+                        && d.FechaCreacion >= s.FechaModificacion))));
         }
 
         public async Task<CreditoInfo> GetBy(Guid id)

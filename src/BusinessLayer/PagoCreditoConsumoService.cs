@@ -32,9 +32,9 @@ namespace BusinessLayer
             }
             var (cargos, pagado) = CreditoConsumoService.Totales(_context, creditoConsumo.Id);
             var saldo = cargos - pagado;
-            if (pagoCreditoConsumoDTOCreate.Valor <= 0 || pagoCreditoConsumoDTOCreate.Valor > saldo)
+            if (pagoCreditoConsumoDTOCreate.Valor > saldo)
             {
-                return (false, $"El valor del pago debe ser mayor que cero y no superar el saldo de {saldo}");
+                return (false, $"El valor del pago supera el saldo de {saldo}");
             }
             _context.PagoCreditoConsumos.Add(new PagoCreditoConsumo
             {

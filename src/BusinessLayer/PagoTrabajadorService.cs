@@ -199,10 +199,10 @@ namespace BusinessLayer
                 .OrderBy(r => r.RazonSocial)
                 .ToList();
 
-        /// <summary>The caller company's payments; a caller tied to a client company (role Cliente) sees only that company's.</summary>
+        /// <summary>The caller company's payments; a caller of role Cliente sees only its client company's.</summary>
         private IQueryable<PagoTrabajador> DelCliente(TokenInfo tokenInfo) =>
             _context.PagoTrabajadores.Where(p => p.IdEmpresa == tokenInfo.IdEm
-                && (tokenInfo.IdSubEmpresa == Guid.Empty || p.IdSubEmpresa == tokenInfo.IdSubEmpresa));
+                && (tokenInfo.Rol != "Cliente" || p.IdSubEmpresa == tokenInfo.IdSubEmpresa));
 
         private async Task<PagoTrabajadorDTOView> ConDetalles(Guid id, bool individual)
         {

@@ -105,7 +105,7 @@ namespace BusinessLayer
             if (trabajador is null) return (false, "No existe un trabajador con ese documento.", null);
 
             var empresa = await _context.SubEmpresas.Where(s => s.Id == trabajador.IdSubEmpresa)
-                .Select(s => new EmpresaTrabajadorDTOView { Id = s.Id, RazonSocial = s.RazonSocial, Nit = s.Nit }).FirstAsync();
+                .Select(s => new Domain.DTOs.Cliente.ClienteDTOView { Id = s.Id, RazonSocial = s.RazonSocial, Nit = s.Nit }).FirstAsync();
             var creditos = (await _context.Creditos.Where(c => c.IdTrabajador == trabajador.Id)
                 .Select(c => new { c.Id, c.NumCredito, Estado = c.EstadoCredito.Nombre, c.CupoAprobado, c.CupoConsumido, c.CupoDisponible, c.FechaVencimiento })
                 .ToListAsync())

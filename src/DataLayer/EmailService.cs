@@ -30,9 +30,6 @@ namespace DataLayer
 
                 using var mensaje = new MailMessage { From = new MailAddress(usuario, remitente), Subject = asunto, Body = cuerpo };
                 mensaje.To.Add(destinatario);
-                if (!string.IsNullOrWhiteSpace(cc)) mensaje.CC.Add(cc);
-                if (!string.IsNullOrWhiteSpace(rutaAdjunto))
-                    mensaje.Attachments.Add(new Attachment(rutaAdjunto) { Name = string.IsNullOrWhiteSpace(nombreAdjunto) ? Path.GetFileName(rutaAdjunto) : nombreAdjunto });
 
                 using var smtp = new SmtpClient(ajustes.GetProperty("smtp_server").GetString(), ajustes.GetProperty("puerto").GetInt32())
                 {

@@ -4,8 +4,5 @@ namespace ZalmevioLibrary.Models
 {
     public class Response<T>
     {
-        public bool IsExitoso { get; set; } = true;
-        public string msg { get; set; }
-        public T data { get; set; }
     }
 }

@@ -140,25 +140,16 @@ namespace CreditManagerApi.Tests
         }
 
         [Fact]
-        public async Task CorreoExcluido_is_written_with_its_date()
-        {
-            var correo = $"{Guid.NewGuid():N}@excluido.test";
-            var response = await _api.CreateClient().PostAsync("api/CorreoExcluidos", Json($$"""{"correo":"{{correo}}"}"""));
-            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-            var fila = await _api.Db(db => db.CorreosExcluidos.SingleAsync(c => c.Correo == correo));
-            Assert.Equal(DateOnly.FromDateTime(DateTime.Now), fila.FechaCreacion);
-        }
-
-        [Fact]
-        public async Task CorreoExcluido_refuses_an_address_already_there_and_an_empty_body()
+        public async Task CorreoExcluido_writes_an_address_with_its_date_and_refuses_it_again_and_an_empty_body()
         {
             var client = _api.CreateClient();
             var correo = $"{Guid.NewGuid():N}@excluido.test";
-            await client.PostAsync("api/CorreoExcluidos", Json($$"""{"correo":"{{correo}}"}"""));
-            var repetido = await client.PostAsync("api/CorreoExcluidos", Json($$"""{"correo":"{{correo.ToUpperInvariant()}}"}"""));
+            Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("api/CorreoExcluidos", Json($$"""{"correo":"{{correo}}"}"""))).StatusCode);
+            Assert.Equal(DateOnly.FromDateTime(DateTime.Now), (await _api.Db(db => db.CorreosExcluidos.SingleAsync(c => c.Correo == correo))).FechaCreacion);
+            var repetido = await client.PostAsync("api/CorreoExcluidos", Json($$"""{"correo":"{{correo}}"}"""));
             Assert.Equal(HttpStatusCode.BadRequest, repetido.StatusCode);
-            Assert.Contains(correo.ToUpperInvariant(), (await repetido.Body()).GetProperty("errorMenssages")[0].GetString());
-            Assert.Equal(1, await _api.Db(db => db.CorreosExcluidos.CountAsync(c => c.Correo.ToLower() == correo)));
+            Assert.Contains(correo, (await repetido.Body()).GetProperty("errorMenssages")[0].GetString());
+            Assert.Equal(1, await _api.Db(db => db.CorreosExcluidos.CountAsync(c => c.Correo == correo)));
             Assert.Equal(HttpStatusCode.BadRequest, (await client.PostAsync("api/CorreoExcluidos", Json(""))).StatusCode);
         }
     }

@@ -125,7 +125,7 @@ namespace CreditManagerApi.Tests
                 db.DetalleConsumos.Add(new DetalleConsumo
                 {
                     Id = Guid.NewGuid(), IdCredito = id, IdEmpresa = c.IdEmpresa, IdSubEmpresa = c.IdSubEmpresa, IdTrabajador = idTrabajador,
-                    IdEstadoCredito = await db.EstadoCreditos.Where(e => e.Aplica == "DC").Select(e => e.Id).FirstAsync(),
+                    IdEstadoCredito = await db.EstadoCreditos.Where(e => e.Aplica == "DC" && e.Nombre == "En Revision").Select(e => e.Id).FirstAsync(),
                     IdTipoConsumo = await db.TipoConsumos.Where(t => t.Nombre == "Cobros Fijos").Select(t => t.Id).FirstAsync(),
                     IdMunicipio = await db.Municipios.Select(m => m.Id).FirstAsync(), MontoConsumo = "0", MontoCuotas = "0",
                     FechaCreacion = DateTimeOffset.UtcNow, FechaModificacion = DateTimeOffset.UtcNow,

@@ -4,7 +4,7 @@ namespace Domain.DTOs.Trabajador
     public class TrabajadorConsultaDTOView
     {
         public TrabajadorDTOView Trabajador { get; set; }
-        public Domain.DTOs.Empresa.EmpresaTrabajadorDTOView Empresa { get; set; }
+        public Domain.DTOs.Cliente.ClienteDTOView Empresa { get; set; }
         public List<TrabajadorCreditoDTOView> Creditos { get; set; }
     }
 }
