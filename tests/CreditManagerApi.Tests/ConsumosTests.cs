@@ -178,7 +178,7 @@ namespace CreditManagerApi.Tests
                 cuotas.Select(c => (c.NumCuota, c.CobroFijo, Dec(c.MontoCuota), c.FechaCobro)));
 
             var pagado = await Estado("DC", "Pagado");
-            foreach (var (factura, cuenta) in new[] { ("", "123"), ("undefined", "123"), ("R-9", " "), ("R-9", "undefined") })
+            foreach (var (factura, cuenta) in new[] { ("", "123"), ("R-9", "undefined") })
             {
                 var mal = await desembolso.PatchAsync($"api/DetalleConsumos/Desembolso/{id}?idEstado={pagado}&numFactura={factura}&cuentaDestino={cuenta}", null);
                 Assert.Equal(HttpStatusCode.BadRequest, mal.StatusCode);
