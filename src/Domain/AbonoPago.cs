@@ -15,8 +15,8 @@ namespace Domain
         public Guid IdUsuarioCreacion { get; set; }
         public decimal Valor { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual PagoTrabajador PagoTrabajador { get; set; }
         [JsonIgnore]
         public virtual Usuario Usuario { get; set; }

@@ -14,8 +14,8 @@ namespace Domain
         public DateTimeOffset FechaModificacion { get; set; }
         public string Nombre { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual ICollection<CuentaBancaria> CuentaBancarias { get; set; } = new List<CuentaBancaria>();
         [JsonIgnore]
         public virtual ICollection<Trabajador> Trabajadores { get; set; } = new List<Trabajador>();

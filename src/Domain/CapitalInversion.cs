@@ -26,8 +26,8 @@ namespace Domain
         public decimal TasaInteresInversor { get; set; }
         public decimal? TasaInteresProveedor { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]
         public virtual Usuario Usuario { get; set; }

@@ -22,8 +22,8 @@ namespace Domain
         public string Observacion { get; set; }
         public decimal Total { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]
         public virtual EstadoCobroPago EstadoCobroPago { get; set; }

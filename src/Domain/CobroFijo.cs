@@ -19,8 +19,8 @@ namespace Domain
         public decimal ValorFirmaElectronica { get; set; }
         public decimal ValorTarjeta { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]
         public virtual Usuario Usuario { get; set; }

@@ -27,8 +27,8 @@ namespace Domain
         public string ValorPago { get; set; }
         public string ValorPendiente { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual DetalleConsumo DetalleConsumo { get; set; }
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }

@@ -18,8 +18,8 @@ namespace Domain
         public DateTimeOffset FechaCreacion { get; set; }
         public DateTimeOffset FechaModificacion { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]
         public virtual Usuario Usuario { get; set; }

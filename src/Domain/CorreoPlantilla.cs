@@ -16,8 +16,8 @@ namespace Domain
         public Guid? IdTipoCorreo { get; set; }
         public string Tipo { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual TipoCorreo TipoCorreo { get; set; }
     }
 }

@@ -33,8 +33,8 @@ namespace Domain
         public long? NumCredito { get; set; }
         public string PorcTasaInteres { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual CapitalInversion CapitalInversion { get; set; }
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }

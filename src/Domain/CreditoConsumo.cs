@@ -24,8 +24,8 @@ namespace Domain
         public DateTimeOffset FechaFin { get; set; }
         public bool EsActivo { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]
         public virtual SubEmpresa SubEmpresa { get; set; }

@@ -20,8 +20,8 @@ namespace Domain
         public Guid IdUsuarioModificacion { get; set; }
         public string NumeroCuenta { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual Banco Banco { get; set; }
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }

@@ -18,8 +18,8 @@ namespace Domain
         public decimal PorcentajePension { get; set; }
         public decimal PorcentajeSalud { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]
         public virtual Usuario Usuario { get; set; }

@@ -14,8 +14,8 @@ namespace Domain
         public DateTimeOffset FechaCreacion { get; set; }
         public string Nombre { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual ICollection<Municipio> Municipios { get; set; } = new List<Municipio>();
     }
 }

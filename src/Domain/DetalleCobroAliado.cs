@@ -14,8 +14,8 @@ namespace Domain
         public decimal Total { get; set; }
         public decimal Valor { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual CobroAliado CobroAliado { get; set; }
     }
 }

@@ -33,8 +33,8 @@ namespace Domain
         public string ValorTarjeta { get; set; }
         public int cantidadCuotas { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual Credito Credito { get; set; }
         [JsonIgnore]
         public virtual CuentaBancaria CuentaBancaria { get; set; }

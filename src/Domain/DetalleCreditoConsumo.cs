@@ -25,8 +25,8 @@ namespace Domain
         public DateTimeOffset FechaInicio { get; set; }
         public DateTimeOffset FechaFin { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual CreditoConsumo CreditoConsumo { get; set; }
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }

@@ -17,8 +17,8 @@ namespace Domain
         public decimal Total { get; set; }
         public decimal ValorFacturado { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual DetalleConsumo DetalleConsumo { get; set; }
         [JsonIgnore]
         public virtual PagoAliado PagoAliado { get; set; }

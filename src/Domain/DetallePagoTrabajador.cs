@@ -15,8 +15,8 @@ namespace Domain
         public Guid IdTrabajador { get; set; }
         public decimal ValorPago { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual CobroTrabajador CobroTrabajador { get; set; }
         [JsonIgnore]
         public virtual PagoTrabajador PagoTrabajador { get; set; }

@@ -15,8 +15,8 @@ namespace Domain
         public Guid IdDetalleConsumo { get; set; }
         public string NombreArchivo { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual DetalleConsumo DetalleConsumo { get; set; }
     }
 }

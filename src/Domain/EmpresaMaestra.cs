@@ -23,8 +23,8 @@ namespace Domain
         public string RazonSocial { get; set; }
         public string Telefono { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual Municipio Municipio { get; set; }
         [JsonIgnore]
         public virtual Usuario Usuario { get; set; }

@@ -12,8 +12,8 @@ namespace Domain
         public DateTimeOffset FechaCreacion { get; set; }
         public string Nombre { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual ICollection<CobroAliado> CobroAliados { get; set; } = new List<CobroAliado>();
         [JsonIgnore]
         public virtual ICollection<PagoAliado> PagoAliados { get; set; } = new List<PagoAliado>();

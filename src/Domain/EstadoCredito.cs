@@ -14,8 +14,8 @@ namespace Domain
         public DateTimeOffset FechaCreacion { get; set; }
         public string Nombre { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual ICollection<CobroTrabajador> CobroTrabajadores { get; set; } = new List<CobroTrabajador>();
         [JsonIgnore]
         public virtual ICollection<Credito> Creditos { get; set; } = new List<Credito>();

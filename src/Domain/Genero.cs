@@ -13,8 +13,8 @@ namespace Domain
         public DateTimeOffset FechaCreacion { get; set; }
         public string Nombre { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual ICollection<Trabajador> Trabajadores { get; set; } = new List<Trabajador>();
     }
 }

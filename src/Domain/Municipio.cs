@@ -15,8 +15,8 @@ namespace Domain
         public Guid IdDepartamento { get; set; }
         public string Nombre { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual Departamento Departamento { get; set; }
         [JsonIgnore]
         public virtual ICollection<DetalleConsumo> DetalleConsumos { get; set; } = new List<DetalleConsumo>();

@@ -16,8 +16,8 @@ namespace Domain
         public Guid IdUsuarioModificacion { get; set; }
         public string Nombre { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual Usuario Usuario { get; set; }
         [JsonIgnore]
         public virtual ICollection<Trabajador> Trabajadores { get; set; } = new List<Trabajador>();

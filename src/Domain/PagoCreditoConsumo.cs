@@ -25,8 +25,8 @@ namespace Domain
         public DateOnly FechaCreacion { get; set; }
         public DateOnly? FechaModificacion { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual CreditoConsumo CreditoConsumo { get; set; }
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }

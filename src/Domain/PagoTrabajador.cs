@@ -28,8 +28,8 @@ namespace Domain
         public decimal TotalInteresesGanado { get; set; }
         public decimal ValorRecibido { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]
         public virtual EstadoCobroPago EstadoCobroPago { get; set; }

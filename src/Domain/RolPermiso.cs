@@ -13,8 +13,8 @@ namespace Domain
         public Guid IdPermiso { get; set; }
         public Guid IdRol { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual Permiso Permisos { get; set; }
         [JsonIgnore]
         public virtual Rol Roles { get; set; }

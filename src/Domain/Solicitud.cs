@@ -24,8 +24,8 @@ namespace Domain
         public string ObservacionAprueba { get; set; }
         public string ObservacionRechazo { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]
         public virtual EstadoSolicitud EstadoSolicitud { get; set; }

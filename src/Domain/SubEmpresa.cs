@@ -27,8 +27,8 @@ namespace Domain
         public string Telefono { get; set; }
         public decimal? ValorSubscripcion { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]
         public virtual Municipio Municipio { get; set; }

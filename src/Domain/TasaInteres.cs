@@ -21,8 +21,8 @@ namespace Domain
         public decimal PorcentajeMensual { get; set; }
         public DateOnly Vigencia { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]
         public virtual Usuario Usuario { get; set; }

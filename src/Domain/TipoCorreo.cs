@@ -12,8 +12,8 @@ namespace Domain
         public Guid Id { get; set; }
         public string Nombre { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual ICollection<CorreoPlantilla> CorreoPlantillas { get; set; } = new List<CorreoPlantilla>();
     }
 }

@@ -13,8 +13,8 @@ namespace Domain
         public DateTimeOffset FechaCreacion { get; set; }
         public string Nombre { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual ICollection<Credito> Creditos { get; set; } = new List<Credito>();
     }
 }

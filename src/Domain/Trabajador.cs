@@ -47,8 +47,8 @@ namespace Domain
         public string Telefono { get; set; }
         public string Telefono2 { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual Banco Banco { get; set; }
         [JsonIgnore]
         public virtual DeduccionLegal DeduccionLegal { get; set; }

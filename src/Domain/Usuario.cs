@@ -25,8 +25,8 @@ namespace Domain
         public Guid IdUsuarioModificacion { get; set; }
         public string Nombre { get; set; }
 
-        [JsonIgnore]
 
+        [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]
         public virtual Municipio Municipio { get; set; }
