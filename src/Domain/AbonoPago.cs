@@ -15,7 +15,6 @@ namespace Domain
         public Guid IdUsuarioCreacion { get; set; }
         public decimal Valor { get; set; }
 
-
         [JsonIgnore]
         public virtual PagoTrabajador PagoTrabajador { get; set; }
         [JsonIgnore]

@@ -14,7 +14,6 @@ namespace Domain
         public DateTimeOffset FechaModificacion { get; set; }
         public string Nombre { get; set; }
 
-
         [JsonIgnore]
         public virtual ICollection<CuentaBancaria> CuentaBancarias { get; set; } = new List<CuentaBancaria>();
         [JsonIgnore]

@@ -26,7 +26,6 @@ namespace Domain
         public decimal TasaInteresInversor { get; set; }
         public decimal? TasaInteresProveedor { get; set; }
 
-
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]

@@ -19,7 +19,6 @@ namespace Domain
         public decimal ValorFirmaElectronica { get; set; }
         public decimal ValorTarjeta { get; set; }
 
-
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]

@@ -27,7 +27,6 @@ namespace Domain
         public string ValorPago { get; set; }
         public string ValorPendiente { get; set; }
 
-
         [JsonIgnore]
         public virtual DetalleConsumo DetalleConsumo { get; set; }
         [JsonIgnore]

@@ -18,7 +18,6 @@ namespace Domain
         public DateTimeOffset FechaCreacion { get; set; }
         public DateTimeOffset FechaModificacion { get; set; }
 
-
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]

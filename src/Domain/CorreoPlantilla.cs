@@ -16,7 +16,6 @@ namespace Domain
         public Guid? IdTipoCorreo { get; set; }
         public string Tipo { get; set; }
 
-
         [JsonIgnore]
         public virtual TipoCorreo TipoCorreo { get; set; }
     }

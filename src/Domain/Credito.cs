@@ -33,7 +33,6 @@ namespace Domain
         public long? NumCredito { get; set; }
         public string PorcTasaInteres { get; set; }
 
-
         [JsonIgnore]
         public virtual CapitalInversion CapitalInversion { get; set; }
         [JsonIgnore]

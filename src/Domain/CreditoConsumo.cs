@@ -24,7 +24,6 @@ namespace Domain
         public DateTimeOffset FechaFin { get; set; }
         public bool EsActivo { get; set; }
 
-
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]

@@ -20,7 +20,6 @@ namespace Domain
         public Guid IdUsuarioModificacion { get; set; }
         public string NumeroCuenta { get; set; }
 
-
         [JsonIgnore]
         public virtual Banco Banco { get; set; }
         [JsonIgnore]

@@ -18,7 +18,6 @@ namespace Domain
         public decimal PorcentajePension { get; set; }
         public decimal PorcentajeSalud { get; set; }
 
-
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]

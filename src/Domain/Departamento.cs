@@ -14,7 +14,6 @@ namespace Domain
         public DateTimeOffset FechaCreacion { get; set; }
         public string Nombre { get; set; }
 
-
         [JsonIgnore]
         public virtual ICollection<Municipio> Municipios { get; set; } = new List<Municipio>();
     }

@@ -14,7 +14,6 @@ namespace Domain
         public decimal Total { get; set; }
         public decimal Valor { get; set; }
 
-
         [JsonIgnore]
         public virtual CobroAliado CobroAliado { get; set; }
     }

@@ -33,7 +33,6 @@ namespace Domain
         public string ValorTarjeta { get; set; }
         public int cantidadCuotas { get; set; }
 
-
         [JsonIgnore]
         public virtual Credito Credito { get; set; }
         [JsonIgnore]

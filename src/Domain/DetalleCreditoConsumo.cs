@@ -25,7 +25,6 @@ namespace Domain
         public DateTimeOffset FechaInicio { get; set; }
         public DateTimeOffset FechaFin { get; set; }
 
-
         [JsonIgnore]
         public virtual CreditoConsumo CreditoConsumo { get; set; }
         [JsonIgnore]

@@ -17,7 +17,6 @@ namespace Domain
         public decimal Total { get; set; }
         public decimal ValorFacturado { get; set; }
 
-
         [JsonIgnore]
         public virtual DetalleConsumo DetalleConsumo { get; set; }
         [JsonIgnore]

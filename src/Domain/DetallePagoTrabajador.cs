@@ -15,7 +15,6 @@ namespace Domain
         public Guid IdTrabajador { get; set; }
         public decimal ValorPago { get; set; }
 
-
         [JsonIgnore]
         public virtual CobroTrabajador CobroTrabajador { get; set; }
         [JsonIgnore]

@@ -15,7 +15,6 @@ namespace Domain
         public Guid IdDetalleConsumo { get; set; }
         public string NombreArchivo { get; set; }
 
-
         [JsonIgnore]
         public virtual DetalleConsumo DetalleConsumo { get; set; }
     }

@@ -23,7 +23,6 @@ namespace Domain
         public string RazonSocial { get; set; }
         public string Telefono { get; set; }
 
-
         [JsonIgnore]
         public virtual Municipio Municipio { get; set; }
         [JsonIgnore]

@@ -12,7 +12,6 @@ namespace Domain
         public DateTimeOffset FechaCreacion { get; set; }
         public string Nombre { get; set; }
 
-
         [JsonIgnore]
         public virtual ICollection<CobroAliado> CobroAliados { get; set; } = new List<CobroAliado>();
         [JsonIgnore]

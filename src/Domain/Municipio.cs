@@ -15,7 +15,6 @@ namespace Domain
         public Guid IdDepartamento { get; set; }
         public string Nombre { get; set; }
 
-
         [JsonIgnore]
         public virtual Departamento Departamento { get; set; }
         [JsonIgnore]

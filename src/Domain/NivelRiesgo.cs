@@ -16,7 +16,6 @@ namespace Domain
         public Guid IdUsuarioModificacion { get; set; }
         public string Nombre { get; set; }
 
-
         [JsonIgnore]
         public virtual Usuario Usuario { get; set; }
         [JsonIgnore]

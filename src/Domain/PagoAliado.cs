@@ -22,7 +22,6 @@ namespace Domain
         public string Observacion { get; set; }
         public decimal Total { get; set; }
 
-
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]

@@ -25,7 +25,6 @@ namespace Domain
         public DateOnly FechaCreacion { get; set; }
         public DateOnly? FechaModificacion { get; set; }
 
-
         [JsonIgnore]
         public virtual CreditoConsumo CreditoConsumo { get; set; }
         [JsonIgnore]

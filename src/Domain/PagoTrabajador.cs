@@ -28,7 +28,6 @@ namespace Domain
         public decimal TotalInteresesGanado { get; set; }
         public decimal ValorRecibido { get; set; }
 
-
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]

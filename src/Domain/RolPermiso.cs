@@ -13,7 +13,6 @@ namespace Domain
         public Guid IdPermiso { get; set; }
         public Guid IdRol { get; set; }
 
-
         [JsonIgnore]
         public virtual Permiso Permisos { get; set; }
         [JsonIgnore]

@@ -24,7 +24,6 @@ namespace Domain
         public string ObservacionAprueba { get; set; }
         public string ObservacionRechazo { get; set; }
 
-
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]

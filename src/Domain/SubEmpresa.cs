@@ -27,7 +27,6 @@ namespace Domain
         public string Telefono { get; set; }
         public decimal? ValorSubscripcion { get; set; }
 
-
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]

@@ -13,7 +13,6 @@ namespace Domain
         public DateTimeOffset FechaCreacion { get; set; }
         public string Nombre { get; set; }
 
-
         [JsonIgnore]
         public virtual ICollection<SubEmpresa> SubEmpresas { get; set; } = new List<SubEmpresa>();
     }

@@ -21,7 +21,6 @@ namespace Domain
         public decimal PorcentajeMensual { get; set; }
         public DateOnly Vigencia { get; set; }
 
-
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]

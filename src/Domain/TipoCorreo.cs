@@ -12,7 +12,6 @@ namespace Domain
         public Guid Id { get; set; }
         public string Nombre { get; set; }
 
-
         [JsonIgnore]
         public virtual ICollection<CorreoPlantilla> CorreoPlantillas { get; set; } = new List<CorreoPlantilla>();
     }

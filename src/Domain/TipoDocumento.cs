@@ -15,7 +15,6 @@ namespace Domain
         public DateTimeOffset FechaModificacion { get; set; }
         public string Nombre { get; set; }
 
-
         [JsonIgnore]
         public virtual ICollection<Trabajador> Trabajadores { get; set; } = new List<Trabajador>();
     }

@@ -47,7 +47,6 @@ namespace Domain
         public string Telefono { get; set; }
         public string Telefono2 { get; set; }
 
-
         [JsonIgnore]
         public virtual Banco Banco { get; set; }
         [JsonIgnore]

@@ -25,7 +25,6 @@ namespace Domain
         public Guid IdUsuarioModificacion { get; set; }
         public string Nombre { get; set; }
 
-
         [JsonIgnore]
         public virtual EmpresaMaestra EmpresaMaestra { get; set; }
         [JsonIgnore]
