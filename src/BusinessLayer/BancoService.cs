@@ -26,6 +26,7 @@ namespace BusinessLayer
             return _repository.Add(new Banco
             {
                 Nombre = bancoDTOCreate.Nombre,
+                Estado = true,
                 FechaCreacion = ahora,
                 FechaModificacion = ahora
             });

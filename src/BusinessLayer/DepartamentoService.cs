@@ -26,6 +26,7 @@ namespace BusinessLayer
             {
                 Nombre = departamentoDTOCreate.Nombre,
                 CodigoDane = departamentoDTOCreate.CodigoDane,
+                Estado = true,
                 FechaCreacion = DateTimeOffset.UtcNow
             });
         }

@@ -25,6 +25,7 @@ namespace BusinessLayer
             return _repository.Add(new Genero
             {
                 Nombre = generoDTOCreate.Nombre,
+                Estado = true,
                 FechaCreacion = DateTimeOffset.UtcNow
             });
         }

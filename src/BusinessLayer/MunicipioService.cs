@@ -59,6 +59,7 @@ namespace BusinessLayer
                 Nombre = municipioDTOCreate.Nombre,
                 CodigoDane = municipioDTOCreate.CodigoDane,
                 IdDepartamento = municipioDTOCreate.IdDepartamento,
+                Estado = true,
                 FechaCreacion = DateTimeOffset.UtcNow
             });
             await _context.SaveChangesAsync();

@@ -27,6 +27,7 @@ namespace BusinessLayer
             {
                 Nombre = tipoContratoDTOCreate.Nombre,
                 DeduccioneLegal = tipoContratoDTOCreate.DeduccioneLegal,
+                Estado = true,
                 FechaCreacion = ahora,
                 FechaModificacion = ahora
             });

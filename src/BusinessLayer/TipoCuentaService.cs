@@ -26,6 +26,7 @@ namespace BusinessLayer
             return _repository.Add(new TipoCuenta
             {
                 Nombre = tipoCuentaDTOCreate.Nombre,
+                Estado = true,
                 FechaCreacion = ahora,
                 FechaModificacion = ahora
             });

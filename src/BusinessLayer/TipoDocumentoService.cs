@@ -27,6 +27,7 @@ namespace BusinessLayer
             {
                 Codigo = tipoDocumentoDTOCreate.Codigo,
                 Nombre = tipoDocumentoDTOCreate.Nombre,
+                Estado = true,
                 FechaCreacion = ahora,
                 FechaModificacion = ahora
             });

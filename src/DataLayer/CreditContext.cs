@@ -115,10 +115,6 @@ namespace DataLayer
                         .ValueGeneratedOnAdd()
                         .HasColumnType("uuid");
 
-                    // The database fills Estado with true only when the insert omits the column.
-                    // Because the CLR bool defaults to false, EF Core treats false as "not set"
-                    // and lets the database default apply, so an explicit false on insert still
-                    // ends up as true.
                     b.Property<bool>("Estado")
                         .ValueGeneratedOnAdd()
                         .HasColumnType("boolean")

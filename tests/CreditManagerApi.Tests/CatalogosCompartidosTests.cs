@@ -53,6 +53,7 @@ namespace CreditManagerApi.Tests
 
             Assert.Equal(HttpStatusCode.OK, (await client.PostAsync(url, Json(alta))).StatusCode);
             var fila = (await Leer(client, url)).EnumerateArray().Single(f => f.GetProperty("nombre").GetString() == nombre);
+            Assert.True(fila.GetProperty("estado").GetBoolean());
             var id = fila.GetProperty("id").GetGuid();
             Coincide(alta, await Leer(client, $"{url}/{id}"));
 
