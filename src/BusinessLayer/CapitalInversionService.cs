@@ -51,7 +51,7 @@ namespace BusinessLayer
                 RubroInversion = dto.RubroInversion, TasaInteresInversor = dto.TasaInteresInversor,
                 PlazoPagoInversor = dto.PlazoPagoInversor, FuenteIngresoProveedor = dto.FuenteIngresoProveedor,
                 TasaInteresProveedor = dto.TasaInteresProveedor, PlazoPagoProveedor = dto.PlazoPagoProveedor,
-                // A new investment is all available; credits drawing on it move it to MontoUtilizado.
+                // Available is RubroInversion less MontoUtilizado (none yet on a new investment), as Update keeps it.
                 MontoDisponible = dto.RubroInversion, MontoUtilizado = 0m,
                 Estado = true, IdEmpresa = tokenInfo.IdEm, FechaCreacion = ahora, FechaModificacion = ahora,
                 IdUsuarioCreacion = tokenInfo.IdUsuario, IdUsuarioModificacion = tokenInfo.IdUsuario
@@ -66,6 +66,7 @@ namespace BusinessLayer
             capital.NombreInversor = dto.NombreInversor;
             capital.DetalleInversion = dto.DetalleInversion;
             capital.RubroInversion = dto.RubroInversion;
+            capital.MontoDisponible = dto.RubroInversion - (capital.MontoUtilizado ?? 0m);
             capital.TasaInteresInversor = dto.TasaInteresInversor;
             capital.PlazoPagoInversor = dto.PlazoPagoInversor;
             capital.FuenteIngresoProveedor = dto.FuenteIngresoProveedor;

@@ -53,8 +53,8 @@ namespace BusinessLayer
                 IdTrabajador = trabajador.Id,
                 IdTipoConsumo = tipoConsumo.Id,
                 IdUsuarioModificacion = tokenInfo.IdUsuario,
-                FechaInicio = creditoConsumoDTOCreate.FechaInicio,
-                FechaFin = creditoConsumoDTOCreate.FechaFin,
+                FechaInicio = creditoConsumoDTOCreate.FechaInicio.ToUniversalTime(),
+                FechaFin = creditoConsumoDTOCreate.FechaFin.ToUniversalTime(),
                 EsActivo = true
             };
             _context.CreditoConsumos.Add(creditoConsumo);
@@ -91,8 +91,8 @@ namespace BusinessLayer
             creditoConsumo.Descripcion = creditoConsumoDTOEdit.Descripcion;
             creditoConsumo.Nota = creditoConsumoDTOEdit.Nota;
             creditoConsumo.RangoAprobacion = creditoConsumoDTOEdit.RangoAprobacion;
-            creditoConsumo.FechaInicio = creditoConsumoDTOEdit.FechaInicio;
-            creditoConsumo.FechaFin = creditoConsumoDTOEdit.FechaFin;
+            creditoConsumo.FechaInicio = creditoConsumoDTOEdit.FechaInicio.ToUniversalTime();
+            creditoConsumo.FechaFin = creditoConsumoDTOEdit.FechaFin.ToUniversalTime();
             creditoConsumo.IdUsuarioModificacion = tokenInfo.IdUsuario;
             await _context.SaveChangesAsync();
             return (true, "Crédito actualizado con éxito");

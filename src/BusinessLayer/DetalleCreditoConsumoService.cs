@@ -48,8 +48,8 @@ namespace BusinessLayer
                 IdSubEmpresa = creditoConsumo.IdSubEmpresa,
                 IdTrabajador = creditoConsumo.IdTrabajador,
                 IdUsuarioModificacion = tokenInfo.IdUsuario,
-                FechaInicio = detalleCreditoConsumoDTOCreate.FechaInicio,
-                FechaFin = detalleCreditoConsumoDTOCreate.FechaFin
+                FechaInicio = detalleCreditoConsumoDTOCreate.FechaInicio.ToUniversalTime(),
+                FechaFin = detalleCreditoConsumoDTOCreate.FechaFin.ToUniversalTime()
             });
             await _context.SaveChangesAsync();
             return (true, "Detalle de crédito creado con éxito");
@@ -71,8 +71,8 @@ namespace BusinessLayer
             detalle.Comentario = detalleCreditoConsumoDTOEdit.Comentario;
             detalle.EsActivo = detalleCreditoConsumoDTOEdit.EsActivo;
             detalle.Cobrado = detalleCreditoConsumoDTOEdit.Cobrado;
-            detalle.FechaInicio = detalleCreditoConsumoDTOEdit.FechaInicio;
-            detalle.FechaFin = detalleCreditoConsumoDTOEdit.FechaFin;
+            detalle.FechaInicio = detalleCreditoConsumoDTOEdit.FechaInicio.ToUniversalTime();
+            detalle.FechaFin = detalleCreditoConsumoDTOEdit.FechaFin.ToUniversalTime();
             detalle.IdUsuarioModificacion = tokenInfo.IdUsuario;
             await _context.SaveChangesAsync();
             return (true, "Detalle de crédito actualizado con éxito");

@@ -20,7 +20,7 @@ namespace CreditManagerApi.Tests
             var trabajador = await _api.CrearTrabajador((await _api.CrearSubEmpresa()).Id);
             var descripcion = "Consumo " + Guid.NewGuid().ToString("N");
             var post = await admin.PostAsJsonAsync("api/CreditoConsumos", new { idTrabajador = trabajador.Id, descripcion, rangoAprobacion = "500000",
-                fechaInicio = DateTimeOffset.UtcNow, fechaFin = DateTimeOffset.UtcNow.AddMonths(6) });
+                fechaInicio = "2025-08-01T00:00:00-05:00", fechaFin = DateTimeOffset.UtcNow.AddMonths(6) });
             Assert.Equal(HttpStatusCode.OK, post.StatusCode);
             var lista = (await (await admin.GetAsync("api/CreditoConsumos")).Body()).Data().EnumerateArray();
             return (admin, lista.Single(c => c.GetProperty("descripcion").GetString() == descripcion).GetProperty("id").GetGuid());
@@ -48,7 +48,7 @@ namespace CreditManagerApi.Tests
         {
             var (admin, id) = await CrearCreditoConsumo();
             Assert.Equal(HttpStatusCode.OK, (await admin.PostAsJsonAsync("api/DetalleCreditoConsumos",
-                new { idCreditoConsumo = id, rango = "100000", correlativo = "1", fechaInicio = DateTimeOffset.UtcNow, fechaFin = DateTimeOffset.UtcNow })).StatusCode);
+                new { idCreditoConsumo = id, rango = "100000", correlativo = "1", fechaInicio = "2025-08-01T00:00:00-05:00", fechaFin = DateTimeOffset.UtcNow })).StatusCode);
             Assert.Equal(HttpStatusCode.OK, (await admin.PostAsJsonAsync("api/DetalleCreditoConsumos",
                 new { idCreditoConsumo = id, rango = "50000", correlativo = "2", fechaInicio = DateTimeOffset.UtcNow, fechaFin = DateTimeOffset.UtcNow })).StatusCode);
             var idDetalle = await _api.Db(db => Task.FromResult(db.DetalleCreditoConsumos.Single(d => d.IdCreditoConsumo == id && d.Correlativo == "2").Id));

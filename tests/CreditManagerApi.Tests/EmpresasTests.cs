@@ -36,7 +36,7 @@ namespace CreditManagerApi.Tests
             : "Prueba " + Guid.NewGuid().ToString("N")[..10];
 
         // A create or edit body (the edit DTOs add Estado; the create ones ignore it).
-        private async Task<object> Cuerpo(string url, string valor, bool estado = true, Guid? idTipoEmpresa = null)
+        private async Task<object> Cuerpo(string url, string valor, bool estado = true, Guid? idTipoEmpresa = null, decimal rubroInversion = 1_000_000m)
         {
             var (municipio, banco, tipoCuenta) = await _api.Db(async db => (
                 (await db.Municipios.FirstAsync()).Id, (await db.Bancos.FirstAsync()).Id, (await db.TipoCuentas.FirstAsync()).Id));
@@ -48,7 +48,7 @@ namespace CreditManagerApi.Tests
                 "api/NivelesRiesgos" => new { nombre = valor, estado },
                 "api/DeduccionesLegales" => new { porcentajePension = decimal.Parse(valor, CultureInfo.InvariantCulture), porcentajeSalud = 4m, estado },
                 "api/CuentasBancarias" => new { numeroCuenta = valor, descripcion = "Nómina", idBanco = banco, idTipoCuenta = tipoCuenta, estado },
-                "api/CapitalInversiones" => new { nombreInversor = valor, detalleInversion = "Fondo", rubroInversion = 1_000_000m, tasaInteresInversor = 1.5m, plazoPagoInversor = "2026-12-31", estado },
+                "api/CapitalInversiones" => new { nombreInversor = valor, detalleInversion = "Fondo", rubroInversion, tasaInteresInversor = 1.5m, plazoPagoInversor = "2026-12-31", estado },
                 "api/TasaIntereses" => new { nombre = valor, porcentaje = 30m, porcentajeMensual = 2.5m, porcentajeDiario = 0.082192m, vigencia = "2026-12-31", estado },
                 _ => throw new ArgumentException(url)
             };
@@ -91,8 +91,10 @@ namespace CreditManagerApi.Tests
             Assert.Equal(valor, (await leido.Body()).Data().GetProperty(clave).ToString());
 
             var editado = Valor(url);
-            Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync($"{url}/{id}", await Cuerpo(url, editado))).StatusCode);
+            Assert.Equal(HttpStatusCode.OK, (await client.PutAsJsonAsync($"{url}/{id}", await Cuerpo(url, editado, rubroInversion: 2_000_000m))).StatusCode);
             Assert.Equal(editado, (await (await client.GetAsync($"{url}/{id}")).Body()).Data().GetProperty(clave).ToString());
+            if (url == "api/CapitalInversiones")
+                Assert.Equal(2_000_000m, await _api.Db(db => db.CapitalInversiones.Where(c => c.Id == id).Select(c => c.MontoDisponible).SingleAsync()));
 
             Assert.Equal(HttpStatusCode.OK, (await client.DeleteAsync($"{url}/{id}")).StatusCode);
             Assert.Equal(HttpStatusCode.NotFound, (await client.GetAsync($"{url}/{id}")).StatusCode);
