@@ -12,7 +12,7 @@ namespace BusinessLayer
 
     /// <summary>
     /// The list of addresses excluded from mailings. The table has no unique index on Correo, so
-    /// an address already there is refused here (compared without regard to case).
+    /// an address already there is refused here (compared exactly, case included).
     /// </summary>
     public class CorreoExcluidoService : ICorreoExcluidoService
     {

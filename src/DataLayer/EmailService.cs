@@ -22,6 +22,7 @@ namespace DataLayer
                 string configuracion;
                 using (var context = new CreditContext(options))
                 {
+                    if (await context.CorreosExcluidos.AnyAsync(c => c.Correo == destinatario)) return (false, $"El correo {destinatario} está excluido de los envíos");
                     configuracion = await context.ConfiguracionCorreos.Where(c => c.IdEmpresa == null)
                         .OrderBy(c => c.FechaCreacion).Select(c => c.Configuracion).FirstAsync();
                 }
