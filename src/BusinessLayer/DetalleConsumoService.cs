@@ -33,9 +33,11 @@ namespace BusinessLayer
     /// disbursements carrying the company's fixed charges ("Cobros Fijos", Desembolso = true).
     /// Both take the amount from the credit when created and start "En Revision"; approval creates
     /// the worker's installments (CobroTrabajadores), rejection gives the amount back.
-    /// Installment k of n on amount A at rate r %: MontoCuotaSinIntereses = A / n (cents, the last
-    /// one takes the remainder), MontoCuota = that + A * r / 100 (simple interest of one pay period
-    /// on the amount), so the n installments add up to A * (1 + n * r / 100). Fixed charges
+    /// Installment k of n on amount A at the credit's yearly rate r %, with p pay periods a year of
+    /// its TipoPago (Quincenal 24, Semanal 52, otherwise 12 as Mensual): MontoCuotaSinIntereses =
+    /// A / n (cents, the last one takes the remainder), MontoCuota = that + A * r / 100 / p (simple
+    /// interest of one pay period on the amount, in cents), so the n installments add up to
+    /// A + n * that interest. Fixed charges
     /// (ValorAval + ValorFirmaE + ValorTarjeta) are one more row with CobroFijo = true, NumCuota 1,
     /// due with the first installment, without interest.
     /// </summary>

@@ -81,6 +81,13 @@ namespace CreditManagerApi.Tests
             var allowed = new HttpRequestMessage(HttpMethod.Get, "api/TipoPagos");
             allowed.Headers.Add("Origin", "http://localhost:4200");
             Assert.Equal(HttpStatusCode.OK, (await client.SendAsync(allowed)).StatusCode);
+
+            var preflight = new HttpRequestMessage(HttpMethod.Options, "api/TipoPagos");
+            preflight.Headers.Add("Origin", "http://localhost:4200");
+            preflight.Headers.Add("Access-Control-Request-Method", "GET");
+            var answer = await client.SendAsync(preflight);
+            Assert.Equal((HttpStatusCode.NoContent, "http://localhost:4200"),
+                (answer.StatusCode, answer.Headers.GetValues("Access-Control-Allow-Origin").Single()));
         }
     }
 }
