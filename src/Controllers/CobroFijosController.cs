@@ -53,7 +53,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -91,7 +91,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -131,7 +131,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -166,7 +166,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -208,7 +208,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
