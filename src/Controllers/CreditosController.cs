@@ -47,7 +47,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -77,7 +77,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -106,7 +106,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -136,7 +136,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -165,7 +165,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -202,7 +202,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -241,13 +241,13 @@ namespace CreditManagerApi.Controllers
             {
                 _response.IsExitoso = false;
                 _response.statusCode = HttpStatusCode.NotFound;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { ex.InnerException.Message };
                 return NotFound(_response);
             }
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -296,13 +296,13 @@ namespace CreditManagerApi.Controllers
             {
                 _response.IsExitoso = false;
                 _response.statusCode = HttpStatusCode.NotFound;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { ex.InnerException.Message };
                 return NotFound(_response);
             }
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -351,7 +351,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
