@@ -196,6 +196,7 @@ namespace CreditManagerApi.Controllers
         }
 
         // DELETE: api/CuentasBancarias/5
+        [Authorize(Roles = "Super Admin")]
         [HttpDelete("{id}")]
         public async Task<IActionResult> DeleteCuentaBancaria([FromRoute]Guid id)
         {

@@ -128,6 +128,7 @@ namespace CreditManagerApi.Tests
         [InlineData("Analista", "POST", "api/EmpresaMaestras")]
         [InlineData("Analista", "PUT", "api/SubEmpresas")]
         [InlineData("Auditor", "POST", "api/CuentasBancarias")]
+        [InlineData("Auditor", "DELETE", "api/CuentasBancarias")]
         [InlineData("Analista", "DELETE", "api/CapitalInversiones")]
         [InlineData("Auditor", "PUT", "api/TasaIntereses")]
         public async Task A_write_is_refused_to_a_role_the_attribute_leaves_out(string rol, string metodo, string url)
