@@ -60,7 +60,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 this._response.IsExitoso = false;
-                this._response.ErrorMenssages = new List<string> { ex.ToString() };
+                this._response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 this._response.statusCode = HttpStatusCode.InternalServerError;  // Cambio aquí a 500
                 return StatusCode(500, this._response);
             }
@@ -100,7 +100,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 this._response.IsExitoso = false;
-                this._response.ErrorMenssages = new List<string> { ex.ToString() };
+                this._response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 return BadRequest(this._response);
             }
         }
@@ -129,7 +129,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 this._response.IsExitoso = false;
-                this._response.ErrorMenssages = new List<string> { ex.ToString() };
+                this._response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 this._response.statusCode = HttpStatusCode.InternalServerError;  // Cambio aquí a 500
                 return StatusCode(500, this._response);
             }
@@ -170,7 +170,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 this._response.IsExitoso = false;
-                this._response.ErrorMenssages = new List<string> { ex.ToString() };
+                this._response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 this._response.statusCode = HttpStatusCode.InternalServerError;  // Cambio aquí a 500
                 return StatusCode(500, this._response);
             }
@@ -204,7 +204,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 this._response.IsExitoso = false;
-                this._response.ErrorMenssages = new List<string> { ex.ToString() };
+                this._response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 this._response.statusCode = HttpStatusCode.InternalServerError;  // Cambio aquí a 500
                 return StatusCode(500, this._response);
             }
@@ -236,7 +236,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 this._response.IsExitoso = false;
-                this._response.ErrorMenssages = new List<string> { ex.ToString() };
+                this._response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 this._response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, this._response);
             }
@@ -266,7 +266,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 this._response.IsExitoso = false;
-                this._response.ErrorMenssages = new List<string> { ex.ToString() };
+                this._response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 this._response.statusCode = HttpStatusCode.InternalServerError;  // Cambio aquí a 500
                 return StatusCode(500, this._response);
             }
@@ -304,7 +304,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 this._response.IsExitoso = false;
-                this._response.ErrorMenssages = new List<string> { ex.ToString() };
+                this._response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 return BadRequest(this._response);
             }
         }
@@ -341,7 +341,7 @@ namespace CreditManagerApi.Controllers
             {
                 this._response.IsExitoso = false;
                 _response.statusCode = HttpStatusCode.InternalServerError;
-                this._response.ErrorMenssages = new List<string> { ex.ToString() };
+                this._response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 return BadRequest(this._response);
             }
         }
@@ -377,7 +377,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 this._response.IsExitoso = false;
-                this._response.ErrorMenssages = new List<string> { ex.ToString() };
+                this._response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;  // Cambio aquí a 500
                 return StatusCode(500, this._response);
             }
@@ -430,7 +430,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 this._response.IsExitoso = false;
-                this._response.ErrorMenssages = new List<string> { ex.ToString() };
+                this._response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;  // Cambio aquí a 500
                 return StatusCode(500, this._response);
             }
@@ -495,7 +495,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 this._response.IsExitoso = false;
-                this._response.ErrorMenssages = new List<string> { ex.ToString() };
+                this._response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;  // Cambio aquí a 500
                 return StatusCode(500, this._response);
             }
@@ -527,7 +527,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 this._response.IsExitoso = false;
-                this._response.ErrorMenssages = new List<string> { ex.ToString() };
+                this._response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 this._response.statusCode = HttpStatusCode.InternalServerError;  // Cambio aquí a 500
                 return StatusCode(500, this._response);
             }
