@@ -66,7 +66,7 @@ public class DetalleCreditoConsumosController : ControllerBase
         catch (Exception e)
         {
             _response.IsExitoso = false;
-            _response.ErrorMenssages = new List<string> { e.ToString() };
+            _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
             _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
             return StatusCode(500, _response);
         }
@@ -122,7 +122,7 @@ public class DetalleCreditoConsumosController : ControllerBase
         catch (Exception e)
         {
             _response.IsExitoso = false;
-            _response.ErrorMenssages = new List<string> { e.ToString() };
+            _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
             _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
             return StatusCode(500, _response);
         }
