@@ -63,7 +63,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -110,7 +110,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno." };
                 return BadRequest(_response);
             }
         }
@@ -157,7 +157,7 @@ namespace CreditManagerApi.Controllers
             {
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno." };
                 return BadRequest(_response);
             }
 
@@ -210,7 +210,7 @@ namespace CreditManagerApi.Controllers
             {
                 _response.IsExitoso = false;
                 _response.statusCode = HttpStatusCode.InternalServerError;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno." };
                 return BadRequest(_response);
             }
 
@@ -255,7 +255,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno." };
                 return BadRequest(_response);
             }
 
