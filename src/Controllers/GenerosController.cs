@@ -69,7 +69,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -107,7 +107,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -140,7 +140,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -182,7 +182,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -225,7 +225,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
