@@ -66,7 +66,7 @@ namespace CreditManagerApi.Controllers
                 // Exceptions from reading the token land here too, so a token without the expected
                 // user or company data gives 500 rather than 401 or 403.
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -95,7 +95,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -125,7 +125,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -133,7 +133,7 @@ namespace CreditManagerApi.Controllers
 
         /// <summary>
         /// Same role gate and token scoping. As elsewhere, a null result becomes 404 and any
-        /// exception becomes 500 with its full text in the body.
+        /// exception becomes 500 with a generic message in the body.
         /// </summary>
         [Authorize(Roles = "Super Admin,Auditor,Analista")]
         [HttpGet("Intereses")]
@@ -155,7 +155,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }

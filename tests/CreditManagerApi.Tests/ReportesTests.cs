@@ -238,7 +238,7 @@ namespace CreditManagerApi.Tests
             await _api.Db(db => db.Usuarios.Where(u => u.Correo == sinEmpresa).ExecuteUpdateAsync(s => s.SetProperty(x => x.IdEmpresa, (Guid?)null)));
             var respuesta = await _api.ClientFor(sinEmpresa).GetAsync("api/Indicadores/EmpresaMaestra");
             Assert.Equal(HttpStatusCode.InternalServerError, respuesta.StatusCode);
-            Assert.Contains("El token no identifica una empresa", (await respuesta.Body()).GetProperty("errorMenssages")[0].GetString());
+            Assert.Equal("Error interno del servidor", (await respuesta.Body()).GetProperty("errorMenssages")[0].GetString());
         }
     }
 }
