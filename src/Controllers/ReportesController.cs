@@ -99,9 +99,8 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                // The full exception text, including its stack trace, is placed in the response
-                // body sent to the caller.
-                _response.ErrorMenssages = new List<string>() { e.ToString() };
+                // A generic error message is placed in the response body sent to the caller.
+                _response.ErrorMenssages = new List<string>() { "Error al generar el reporte" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 // Only this failure path sets the real HTTP status to 500. Every other outcome
                 // returns 200.
@@ -134,7 +133,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { e.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Error al generar el reporte" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -167,7 +166,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { e.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Error al generar el reporte" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -200,7 +199,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { e.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Error al generar el reporte" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -240,7 +239,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { e.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Error al generar el reporte" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -274,7 +273,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { e.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Error al generar el reporte" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -310,7 +309,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { e.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Error al generar el reporte" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -344,7 +343,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { e.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Error al generar el reporte" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -378,7 +377,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { e.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Error al generar el reporte" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -411,7 +410,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { e.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Error al generar el reporte" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -444,7 +443,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { e.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Error al generar el reporte" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -481,7 +480,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { e.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Error al generar el reporte" };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
