@@ -61,7 +61,7 @@ namespace CreditManagerApi.Controllers
 			catch (Exception ex)
 			{
 				_response.IsExitoso = false;
-				_response.ErrorMenssages = new List<string> { ex.ToString() };
+				_response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
 				_response.statusCode = System.Net.HttpStatusCode.InternalServerError;
 				return StatusCode(StatusCodes.Status500InternalServerError, _response);
 			}
@@ -97,7 +97,7 @@ namespace CreditManagerApi.Controllers
 			catch (Exception ex)
 			{
 				_response.IsExitoso = false;
-				_response.ErrorMenssages = new List<string> { ex.ToString() };
+				_response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
 				_response.statusCode = System.Net.HttpStatusCode.InternalServerError;
 				return StatusCode(StatusCodes.Status500InternalServerError, _response);
 			}
@@ -133,7 +133,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -167,7 +167,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -210,7 +210,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -253,7 +253,7 @@ namespace CreditManagerApi.Controllers
 			catch (Exception ex)
 			{
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
 				_response.statusCode = System.Net.HttpStatusCode.InternalServerError;
 				return StatusCode(StatusCodes.Status500InternalServerError, _response);
 			}
@@ -296,7 +296,7 @@ namespace CreditManagerApi.Controllers
 			catch (Exception ex)
 			{
 				_response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
 				return StatusCode(StatusCodes.Status500InternalServerError, _response);
 			}
