@@ -70,9 +70,9 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                // The full exception text, including the stack trace, is placed in the response
-                // body.
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                // Only a generic message is placed in the response body; exception details are
+                // not returned to the client.
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response); // Retornar 500
             }
@@ -110,7 +110,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response); // Retornar 500
             }
@@ -145,7 +145,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response); // Retornar 500
             }
@@ -186,7 +186,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response); // Retornar 500
             }
@@ -229,7 +229,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno en el servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response); // Retornar 500
             }
