@@ -68,8 +68,8 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                // The full exception text, including the stack trace, is returned to the caller.
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                // Only a generic message is returned to the caller.
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response); // Retornar 500
             }
@@ -107,7 +107,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response); // Retornar 500
             }
@@ -140,7 +140,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response); // Retornar 500
             }
@@ -181,7 +181,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response); // Retornar 500
             }
@@ -227,7 +227,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response); // Retornar 500
             }
