@@ -49,9 +49,9 @@ namespace CreditManagerApi.Controllers
             }
             catch (Exception ex)
             {
-                // The full exception text, stack trace included, goes back in the body.
+                // Only a generic message goes back in the body.
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response); // Retornar 500
             }
@@ -88,7 +88,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response); // Retornar 500
             }
