@@ -50,9 +50,9 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                // Catches anything the service throws and reports it as a 500 with the exception
-                // text in ErrorMenssages.
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                // Catches anything the service throws and reports it as a 500 with a generic
+                // message in ErrorMenssages.
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -87,7 +87,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Error interno del servidor." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
