@@ -155,6 +155,7 @@ namespace CreditManagerApi.Controllers
             }
         }
 
+        [Authorize]
         [HttpGet("Empresa/{id}")]
         public async Task<ActionResult<ApiResponse>> GetByIdEmpresa(Guid id)
         {

@@ -84,6 +84,7 @@ namespace CreditManagerApi.Tests
             await AssertRefused(await admin.PostAsJsonAsync("api/Usuarios/RegistroEmpresas", new { nombre = "A", apellido = "B", correo = ApiFactory.SuperAdmin,
                 contrasena = "x", idRol = Guid.NewGuid(), idTipoUsuario = Guid.NewGuid(), idMunicipio = Guid.NewGuid() }), "El correo ya está registrado.");
             await AssertRefused(await admin.PutAsJsonAsync($"api/Usuarios/Empresa/{Guid.NewGuid()}", new { nombre = "A" }), "Usuario No Existe");
+            Assert.Equal(HttpStatusCode.Unauthorized, (await anonimo.GetAsync($"api/Usuarios/Empresa/{Datos.SuperAdminId}")).StatusCode);
 
             var analista = _api.ClientFor(await _api.CrearUsuario("Analista"));
             Assert.Equal(HttpStatusCode.Forbidden, (await analista.GetAsync($"api/Usuarios/Table?IdTipoUsuario={Guid.NewGuid()}")).StatusCode);
