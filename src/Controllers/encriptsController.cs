@@ -38,12 +38,14 @@ namespace CreditManagerApi.Controllers
         }
 
         [HttpGet("EncryptORiginal")]
+        [Authorize]
         public string Encrypst(string text)
         {
             return AesEncryption.Encrypt(text);
         }
 
         [HttpGet("Decrypt")]
+        [Authorize]
         public string Decrypt(string text)
         {
             return AesEncryption.Decrypt(text);

@@ -133,7 +133,10 @@ namespace CreditManagerApi.Tests
         [Fact]
         public async Task Encrypt_then_decrypt_gives_the_text_back()
         {
-            var client = _api.CreateClient();
+            var anonimo = _api.CreateClient();
+            Assert.Equal(HttpStatusCode.Unauthorized, (await anonimo.GetAsync("api/encripts/EncryptORiginal?text=x")).StatusCode);
+            Assert.Equal(HttpStatusCode.Unauthorized, (await anonimo.GetAsync("api/encripts/Decrypt?text=x")).StatusCode);
+            var client = _api.ClientFor(ApiFactory.SuperAdmin);
             var cifrado = await client.GetStringAsync("api/encripts/EncryptORiginal?text=Clave%20secreta");
             Assert.NotEqual("Clave secreta", cifrado);
             Assert.Equal("Clave secreta", await client.GetStringAsync($"api/encripts/Decrypt?text={Uri.EscapeDataString(cifrado)}"));
