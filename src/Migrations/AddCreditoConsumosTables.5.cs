@@ -8,8 +8,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 namespace CreditManagerApi.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(DataLayer.CreditContext))]
-    [Migration("20250625044458_33")]
     public partial class AddCreditoConsumosTables : Migration
     {
         /// <inheritdoc />
