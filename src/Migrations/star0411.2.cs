@@ -22,6 +22,10 @@ namespace CreditManagerApi.Migrations
                 nullable: false,
                 defaultValue: new Guid("00000000-0000-0000-0000-000000000000"));
 
+            // Existing credits take the status of the request they were granted from.
+            migrationBuilder.Sql(
+                "UPDATE \"Creditos\" AS c SET \"EstadoSolicitudId\" = s.\"IdEstadoSolicitud\" FROM \"Solicitudes\" AS s WHERE s.\"Id\" = c.\"IdSolicitud\";");
+
             // Each UpdateData below sets one catalogue row back to a fixed creation timestamp,
             // matched by its Id. If an Id is absent, the UPDATE changes zero rows and nothing
             // fails, so a removed seed row is skipped silently. All values use a zero TimeSpan
