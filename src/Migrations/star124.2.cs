@@ -62,6 +62,14 @@ public partial class star124 : Migration
             nullable: false,
             defaultValue: new Guid("00000000-0000-0000-0000-000000000000"));
 
+        // Existing rows take their municipio and sub-empresa from the kept Id-prefixed columns.
+        migrationBuilder.Sql(
+            "UPDATE \"DetalleConsumos\" SET \"MunicipioId\" = \"IdMunicipio\", \"SubEmpresaId\" = \"IdSubEmpresa\";");
+
+        // EstadoSolicitudId takes the status of the request behind each row's credit.
+        migrationBuilder.Sql(
+            "UPDATE \"DetalleConsumos\" AS d SET \"EstadoSolicitudId\" = s.\"IdEstadoSolicitud\" FROM \"Creditos\" AS c JOIN \"Solicitudes\" AS s ON s.\"Id\" = c.\"IdSolicitud\" WHERE c.\"Id\" = d.\"IdCredito\";");
+
         // Each UpdateData below rewrites one seeded row, found by its Id, and only that row's
         // timestamp columns. The calls are independent, so their order does not matter. A key with
         // no matching row changes nothing. AddTicks counts 100-nanosecond ticks on top of the
