@@ -28,14 +28,17 @@ namespace CreditManagerApi.Migrations
             // The column is non-nullable, so every existing row gets this default when the column
             // is added. PostgreSQL checks existing rows when the constraint is added at the end of
             // Down. Each row's EstadoCreditoId must then match an Id in EstadoCreditos, or that
-            // last step fails. The rows still keep their IdEstadoCredito values, but nothing here
-            // copies them into EstadoCreditoId.
+            // last step fails. The rows still keep their IdEstadoCredito values, and the statement
+            // right after AddColumn copies them into EstadoCreditoId.
             migrationBuilder.AddColumn<Guid>(
                 name: "EstadoCreditoId",
                 table: "CobroTrabajadores",
                 type: "uuid",
                 nullable: false,
                 defaultValue: new Guid("00000000-0000-0000-0000-000000000000"));
+
+            migrationBuilder.Sql(
+                "UPDATE \"CobroTrabajadores\" SET \"EstadoCreditoId\" = \"IdEstadoCredito\" WHERE \"IdEstadoCredito\" IS NOT NULL;");
 
             // The UpdateData calls from here on only rewrite FechaCreacion (and FechaModificacion
             // where listed) on fixed reference rows. Each row is matched by its Id. No row is
