@@ -238,8 +238,8 @@ namespace CreditManagerApi.Migrations
                     b.Property<DateTimeOffset>("Stardate")
                         .HasColumnType("timestamp with time zone");
 
-                    b.Property<int>("TipoSolicitudId")
-                        .HasColumnType("integer");
+                    b.Property<Guid>("TipoSolicitudId")
+                        .HasColumnType("uuid");
 
                     b.Property<Guid>("UsuarioId")
                         .HasColumnType("uuid");
@@ -763,8 +763,8 @@ namespace CreditManagerApi.Migrations
                     b.Property<Guid?>("PaisId")
                         .HasColumnType("uuid");
 
-                    b.Property<int>("PaisId1")
-                        .HasColumnType("integer");
+                    b.Property<Guid>("PaisId1")
+                        .HasColumnType("uuid");
 
                     b.HasKey("Id");
 
@@ -1229,7 +1229,7 @@ namespace CreditManagerApi.Migrations
 
             modelBuilder.Entity("Domain.Entity.Paises.Municipio", b =>
                 {
-                    b.HasOne("Domain.Entity.Paises.PaisDepartamentotMunicipio", "IdPaisDepartamentoMunicipio")
+                    b.HasOne("Domain.Entity.Maestras.PaisDepartamentotMunicipio", "IdPaisDepartamentoMunicipio")
                         .WithMany()
                         .HasForeignKey("PaisDepartamentoId")
                         .OnDelete(DeleteBehavior.Cascade)
