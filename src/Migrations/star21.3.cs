@@ -28,7 +28,7 @@ namespace CreditManagerApi.Migrations
                     TotalSplit = table.Column<decimal>(type: "numeric(24,2)", nullable: false),
                     SaldoHijoAntesSplit = table.Column<decimal>(type: "numeric(24,2)", nullable: false),
                     SaldoHijoDespuesSplit = table.Column<decimal>(type: "numeric(24,2)", nullable: false),
-                    Fecha = table.Column<decimal>(type: "numeric(24,2)", nullable: false),
+                    Fecha = table.Column<DateTimeOffset>(type: "timestamp with time zone", nullable: false),
                     FechaCreacion = table.Column<DateTimeOffset>(type: "timestamp with time zone", nullable: false)
                 },
                 constraints: table =>
