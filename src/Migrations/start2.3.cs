@@ -2078,12 +2078,12 @@ namespace CreditManagerApi.Migrations
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
-                    // The Solicitud relationship uses IdEstadoCredito as its foreign key. The
-                    // value in that column must therefore exist both as an EstadoCredito Id and as
-                    // a Solicitud Id, or the insert is rejected.
+                    // The Solicitud relationship uses IdSolicitud as its foreign key. The value
+                    // in that column must therefore exist as a Solicitud Id, or the insert is
+                    // rejected.
                     b.HasOne("Domain.Solicitud", "Solicitud")
                         .WithMany("Creditos")
-                        .HasForeignKey("IdEstadoCredito")
+                        .HasForeignKey("IdSolicitud")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
@@ -2155,12 +2155,11 @@ namespace CreditManagerApi.Migrations
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
-                    // The Credito relationship uses IdEstadoCredito as its foreign key, the same
-                    // column the EstadoCredito relationship below uses. That value must name both
-                    // an existing Credito and an existing EstadoCredito.
+                    // The Credito relationship uses IdCredito as its foreign key. That value must
+                    // name an existing Credito.
                     b.HasOne("Domain.Credito", "Credito")
                         .WithMany("DetalleConsumos")
-                        .HasForeignKey("IdEstadoCredito")
+                        .HasForeignKey("IdCredito")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
