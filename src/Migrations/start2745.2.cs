@@ -17,16 +17,10 @@ namespace CreditManagerApi.Migrations
             migrationBuilder.DropTable(
                 name: "Documentos");
 
-            // Dropping Cargo deletes each worker's job-title text. The restored IdCargo column
-            // cannot rebuild it from that text, because the two steps share no data.
-            migrationBuilder.DropColumn(
-                name: "Cargo",
-                table: "Trabajadores");
-
             // Because the column is non-nullable, every existing worker row receives this same
-            // default value the moment the column is added. The text values in the dropped Cargo
-            // column are not carried over, so each worker's job title is lost on the way down. The
-            // link to Cargos only becomes enforced at the end of this method.
+            // default value the moment the column is added, until the statements after Cargos is
+            // recreated set it from the worker's Cargo text. The link to Cargos only becomes
+            // enforced at the end of this method.
             migrationBuilder.AddColumn<Guid>(
                 name: "IdCargo",
                 table: "Trabajadores",
@@ -34,8 +28,8 @@ namespace CreditManagerApi.Migrations
                 nullable: false,
                 defaultValue: new Guid("00000000-0000-0000-0000-000000000000"));
 
-            // Cargos is recreated empty, because no rows are inserted into it here. Estado
-            // defaults to true, so rows inserted later without that column start out active.
+            // Cargos is recreated with one row for each job title the workers hold. Estado
+            // defaults to true, so rows inserted without that column start out active.
             // Nombre is limited to 150 characters by the varchar length, and longer values are
             // rejected by the database.
             migrationBuilder.CreateTable(
@@ -53,6 +47,18 @@ namespace CreditManagerApi.Migrations
                     // further down. Without it the foreign key cannot be created.
                     table.PrimaryKey("PK_Cargos", x => x.Id);
                 });
+
+            migrationBuilder.Sql(
+                "INSERT INTO \"Cargos\" (\"Id\", \"Nombre\", \"FechaCreacion\") SELECT gen_random_uuid(), t.\"Nombre\", now() FROM (SELECT DISTINCT left(\"Cargo\", 150) AS \"Nombre\" FROM \"Trabajadores\") AS t;");
+
+            migrationBuilder.Sql(
+                "UPDATE \"Trabajadores\" AS t SET \"IdCargo\" = c.\"Id\" FROM \"Cargos\" AS c WHERE c.\"Nombre\" = left(t.\"Cargo\", 150);");
+
+            // Dropping Cargo deletes each worker's job-title text, now that IdCargo points at a
+            // Cargos row with the same title (cut to the 150 characters Nombre holds).
+            migrationBuilder.DropColumn(
+                name: "Cargo",
+                table: "Trabajadores");
 
             // From here on, each UpdateData call puts back the FechaCreacion value that the seed
             // data had before this migration. Each statement is an UPDATE matched on the exact Id,
