@@ -2008,7 +2008,7 @@ namespace CreditManagerApi.Migrations
 
                     b.HasOne("Domain.Solicitud", "Solicitud")
                         .WithMany("Creditos")
-                        .HasForeignKey("IdEstadoCredito")
+                        .HasForeignKey("IdSolicitud")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
@@ -2079,7 +2079,7 @@ namespace CreditManagerApi.Migrations
 
                     b.HasOne("Domain.Credito", "Credito")
                         .WithMany("DetalleConsumos")
-                        .HasForeignKey("IdEstadoCredito")
+                        .HasForeignKey("IdCredito")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
