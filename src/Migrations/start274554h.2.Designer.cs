@@ -2028,7 +2028,7 @@ modelBuilder
 
                     b.HasOne("Domain.Solicitud", "Solicitud")
                         .WithMany("Creditos")
-                        .HasForeignKey("IdEstadoCredito")
+                        .HasForeignKey("IdSolicitud")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
@@ -2097,7 +2097,7 @@ modelBuilder
 
                     b.HasOne("Domain.Credito", "Credito")
                         .WithMany("DetalleConsumos")
-                        .HasForeignKey("IdEstadoCredito")
+                        .HasForeignKey("IdCredito")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
