@@ -146,8 +146,7 @@ namespace CreditManagerApi.Migrations
                     b.Property<Guid>("IdEstadoCredito")
                         .HasColumnType("uuid");
 
-                    // IdSolicitud is declared here as a plain required uuid with no relation
-                    // attached to it in this model.
+                    // IdSolicitud is a required uuid that links each credit to its request.
                     b.Property<Guid>("IdSolicitud")
                         .HasColumnType("uuid");
 
@@ -2149,7 +2148,7 @@ namespace CreditManagerApi.Migrations
 
                     b.HasOne("Domain.Solicitud", "Solicitud")
                         .WithMany("Creditos")
-                        .HasForeignKey("IdEstadoCredito")
+                        .HasForeignKey("IdSolicitud")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
@@ -2225,7 +2224,7 @@ namespace CreditManagerApi.Migrations
 
                     b.HasOne("Domain.Credito", "Credito")
                         .WithMany("DetalleConsumos")
-                        .HasForeignKey("IdEstadoCredito")
+                        .HasForeignKey("IdCredito")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
