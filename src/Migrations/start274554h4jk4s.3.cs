@@ -519,8 +519,8 @@ namespace CreditManagerApi.Migrations
                     b.Property<DateTimeOffset>("FechaModificacion")
                         .HasColumnType("timestamp with time zone");
 
-                    // IdCredito and IdMunicipio are plain uuid columns. The relationships below
-                    // use MunicipioId for Municipio, and no relationship uses IdCredito.
+                    // IdMunicipio is a plain uuid column. The relationships below use MunicipioId
+                    // for Municipio and IdCredito for Credito.
                     b.Property<Guid>("IdCredito")
                         .HasColumnType("uuid");
 
@@ -2154,7 +2154,7 @@ namespace CreditManagerApi.Migrations
 
                     b.HasOne("Domain.Solicitud", "Solicitud")
                         .WithMany("Creditos")
-                        .HasForeignKey("IdEstadoCredito")
+                        .HasForeignKey("IdSolicitud")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
@@ -2228,7 +2228,7 @@ namespace CreditManagerApi.Migrations
 
                     b.HasOne("Domain.Credito", "Credito")
                         .WithMany("DetalleConsumos")
-                        .HasForeignKey("IdEstadoCredito")
+                        .HasForeignKey("IdCredito")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
