@@ -105,12 +105,11 @@ namespace CreditManagerApi.Migrations
                         principalTable: "EstadoSolicitudes",
                         principalColumn: "Id",
                         onDelete: ReferentialAction.Cascade);
-                    // This constraint is on IdEstadoCredito, the same column as the EstadoCreditos
-                    // key above. Every IdEstadoCredito value must therefore match an Id in both
-                    // EstadoCreditos and Solicitudes, or the insert or update is rejected.
+                    // This constraint is on IdSolicitud. Every IdSolicitud value must therefore
+                    // match an Id in Solicitudes, or the insert or update is rejected.
                     table.ForeignKey(
-                        name: "FK_Creditos_Solicitudes_IdEstadoCredito",
-                        column: x => x.IdEstadoCredito,
+                        name: "FK_Creditos_Solicitudes_IdSolicitud",
+                        column: x => x.IdSolicitud,
                         principalTable: "Solicitudes",
                         principalColumn: "Id",
                         onDelete: ReferentialAction.Restrict);
