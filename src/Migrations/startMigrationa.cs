@@ -326,6 +326,7 @@ namespace CreditManagerApi.Migrations
                     // Each foreign key below gets a matching index further down, so lookups and
                     // delete checks on the referenced tables do not scan Solicitudes.
                     table.PrimaryKey("PK_Solicitudes", x => x.Id);
+                    table.CheckConstraint("CK_Solicitudes_IdTrabajador", "\"IdTrabajador\" = \"TrabajadorId\"");
                     table.ForeignKey(
                         name: "FK_Solicitudes_EmpresaMaestras_IdEmpresa",
                         column: x => x.IdEmpresa,
