@@ -3152,8 +3152,7 @@ namespace CreditManagerApi.Migrations
                             IdEmpresa = new Guid("7c624e4d-a710-41a7-8902-bf3e05c35219"),
                             IdMunicipio = new Guid("019c3e17-9ad2-4f19-87c4-f06cf229a1f2"),
                             IdRol = new Guid("e626ea69-e995-4462-be9a-905326714782"),
-                            IdSubEmpresa = new Guid("e626ea69-e995-4462-be9a-905326714782"),
-                            IdTipoUsuario = new Guid("6c624e4d-a710-41a7-8902-bf3e05c55180"),
+                            IdTipoUsuario = new Guid("e626ea69-e995-4462-be9a-905326714782"),
                             IdUsuarioModificacion = new Guid("6c624e4d-a710-41a7-8902-bf3e05c55180"),
                             Nombre = "Admin"
                         });
