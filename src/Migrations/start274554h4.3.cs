@@ -2215,7 +2215,7 @@ namespace CreditManagerApi.Migrations
 
                     b.HasOne("Domain.Solicitud", "Solicitud")
                         .WithMany("Creditos")
-                        .HasForeignKey("IdEstadoCredito")
+                        .HasForeignKey("IdSolicitud")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
@@ -2290,7 +2290,7 @@ namespace CreditManagerApi.Migrations
 
                     b.HasOne("Domain.Credito", "Credito")
                         .WithMany("DetalleConsumos")
-                        .HasForeignKey("IdEstadoCredito")
+                        .HasForeignKey("IdCredito")
                         .OnDelete(DeleteBehavior.Restrict)
                         .IsRequired();
 
