@@ -41,6 +41,9 @@ namespace CreditManagerApi.Migrations
                 nullable: false,
                 defaultValue: new Guid("00000000-0000-0000-0000-000000000000"));
 
+            migrationBuilder.Sql(
+                "UPDATE \"AbonoPagos\" SET \"PagoTrabajadorId\" = \"IdPagoTrabajador\" WHERE \"IdPagoTrabajador\" IS NOT NULL;");
+
             // From here on, each UpdateData rewrites the audit timestamps of one seeded row, found
             // by its fixed Id. Only seeded rows with these exact keys are touched, and an Id that
             // is no longer present simply updates nothing. Every timestamp uses a zero TimeSpan

@@ -35,6 +35,9 @@ namespace CreditManagerApi.Migrations
                 nullable: false,
                 defaultValue: new Guid("00000000-0000-0000-0000-000000000000"));
 
+            migrationBuilder.Sql(
+                "UPDATE \"Solicitudes\" SET \"TipoSolicitudId\" = \"IdTipoSolicitud\" WHERE \"IdTipoSolicitud\" IS NOT NULL;");
+
             // Each UpdateData below writes back fixed timestamps onto seeded rows, matched by
             // primary key. A key that no longer exists matches no row, so that step changes
             // nothing. The offset TimeSpan of zero stores every value as UTC. AddTicks adds units

@@ -31,6 +31,9 @@ namespace CreditManagerApi.Migrations
                 nullable: false,
                 defaultValue: new Guid("00000000-0000-0000-0000-000000000000"));
 
+            migrationBuilder.Sql(
+                "UPDATE \"Solicitudes\" SET \"TrabajadorId\" = \"IdTrabajador\" WHERE \"IdTrabajador\" IS NOT NULL;");
+
             migrationBuilder.AlterColumn<Guid>(
                 name: "IdTipoPago",
                 table: "Creditos",
