@@ -60,6 +60,7 @@ namespace CreditManagerApi.Controllers
         }
 
 
+        [Authorize]
         [HttpGet("Comunes")]
         public async Task<ActionResult<ApiResponse>> GetByIdComunes()
         {
@@ -87,6 +88,7 @@ namespace CreditManagerApi.Controllers
             }
         }
 
+        [Authorize]
         [HttpPut("Comunes")]
         [ProducesResponseType(StatusCodes.Status200OK)]
         [ProducesResponseType(StatusCodes.Status400BadRequest)]
@@ -121,6 +123,7 @@ namespace CreditManagerApi.Controllers
             }
         }
 
+        [Authorize]
         [HttpPut("Empresa/{id}")]
         [ProducesResponseType(StatusCodes.Status200OK)]
         [ProducesResponseType(StatusCodes.Status400BadRequest)]
