@@ -43,7 +43,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -77,7 +77,7 @@ namespace CreditManagerApi.Controllers
             {
 
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -104,7 +104,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }

@@ -63,7 +63,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
 
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
@@ -94,7 +94,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
 
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
@@ -133,7 +133,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
 
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
@@ -181,13 +181,13 @@ namespace CreditManagerApi.Controllers
             {
                 _response.IsExitoso = false;
                 _response.statusCode = System.Net.HttpStatusCode.NotFound;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { ex.InnerException.Message };
                 return NotFound(_response);
             }
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -227,13 +227,13 @@ namespace CreditManagerApi.Controllers
             {
                 _response.IsExitoso = false;
                 _response.statusCode = System.Net.HttpStatusCode.NotFound;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { ex.InnerException.Message };
                 return NotFound(_response);
             }
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
 
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);

@@ -50,7 +50,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new() { ex.ToString() };
+                _response.ErrorMenssages = new() { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -86,7 +86,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new() { ex.ToString() };
+                _response.ErrorMenssages = new() { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -122,7 +122,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new() { ex.ToString() };
+                _response.ErrorMenssages = new() { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -151,7 +151,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new () { ex.ToString()};
+                _response.ErrorMenssages = new () { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -190,7 +190,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso= false;
-                _response.ErrorMenssages = new() { ex.ToString() };
+                _response.ErrorMenssages = new() { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }

@@ -59,9 +59,9 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                // On failure the full exception text, stack trace included, goes to the client in
+                // On failure only a generic message goes to the client in
                 // the body.
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -101,7 +101,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception e)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { e.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }

@@ -60,7 +60,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { ex.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -100,7 +100,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { ex.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
 
@@ -146,7 +146,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { ex.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -183,7 +183,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { ex.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
             }
@@ -227,7 +227,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string>() { ex.ToString() };
+                _response.ErrorMenssages = new List<string>() { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response);
 

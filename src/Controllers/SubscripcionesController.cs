@@ -42,7 +42,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }
@@ -77,7 +77,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = System.Net.HttpStatusCode.InternalServerError;
                 return StatusCode(StatusCodes.Status500InternalServerError, _response);
             }

@@ -51,9 +51,9 @@ namespace CreditManagerApi.Controllers
             }
             catch (Exception ex)
             {
-                // The body carries the full exception text, including the stack trace.
+                // The body carries only a generic message.
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response); // Retornar 500
             }
@@ -91,7 +91,7 @@ namespace CreditManagerApi.Controllers
             catch (Exception ex)
             {
                 _response.IsExitoso = false;
-                _response.ErrorMenssages = new List<string> { ex.ToString() };
+                _response.ErrorMenssages = new List<string> { "Ocurrió un error interno al procesar la solicitud." };
                 _response.statusCode = HttpStatusCode.InternalServerError;
                 return StatusCode(500, _response); // Retornar 500
             }
