@@ -84,6 +84,7 @@ namespace CreditManagerApi.Tests
             await AssertRefused(await admin.PostAsJsonAsync("api/Usuarios/RegistroEmpresas", new { nombre = "A", apellido = "B", correo = ApiFactory.SuperAdmin,
                 contrasena = "x", idRol = Guid.NewGuid(), idTipoUsuario = Guid.NewGuid(), idMunicipio = Guid.NewGuid() }), "El correo ya está registrado.");
             await AssertRefused(await admin.PutAsJsonAsync($"api/Usuarios/Empresa/{Guid.NewGuid()}", new { nombre = "A" }), "Usuario No Existe");
+            Assert.Equal(HttpStatusCode.Unauthorized, (await anonimo.GetAsync($"api/Usuarios/Empresa/{Datos.SuperAdminId}")).StatusCode);
 
             var analista = _api.ClientFor(await _api.CrearUsuario("Analista"));
             Assert.Equal(HttpStatusCode.Forbidden, (await analista.GetAsync($"api/Usuarios/Table?IdTipoUsuario={Guid.NewGuid()}")).StatusCode);
@@ -132,7 +133,10 @@ namespace CreditManagerApi.Tests
         [Fact]
         public async Task Encrypt_then_decrypt_gives_the_text_back()
         {
-            var client = _api.CreateClient();
+            var anonimo = _api.CreateClient();
+            Assert.Equal(HttpStatusCode.Unauthorized, (await anonimo.GetAsync("api/encripts/EncryptORiginal?text=x")).StatusCode);
+            Assert.Equal(HttpStatusCode.Unauthorized, (await anonimo.GetAsync("api/encripts/Decrypt?text=x")).StatusCode);
+            var client = _api.ClientFor(ApiFactory.SuperAdmin);
             var cifrado = await client.GetStringAsync("api/encripts/EncryptORiginal?text=Clave%20secreta");
             Assert.NotEqual("Clave secreta", cifrado);
             Assert.Equal("Clave secreta", await client.GetStringAsync($"api/encripts/Decrypt?text={Uri.EscapeDataString(cifrado)}"));
