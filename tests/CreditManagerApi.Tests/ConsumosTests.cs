@@ -22,7 +22,7 @@ namespace CreditManagerApi.Tests
         private Task<Guid> Estado(string aplica, string nombre) =>
             _api.Db(db => EstadosAplica.IdEstadoCredito(db, aplica, nombre));
 
-        /// <summary>A worker with a credit of 1000 available at 24 % a year (the credits issue makes these through the API).</summary>
+        /// <summary>A worker with a credit of 1000 available at 24 % a year (SolicitudesCreditosTests make these through the API).</summary>
         private async Task<(Trabajador trabajador, Guid idCredito)> CrearCredito(string tipoPago = "Mensual", string estadoCredito = "Aprobado")
         {
             var trabajador = await _api.CrearTrabajador((await _api.CrearSubEmpresa()).Id);
