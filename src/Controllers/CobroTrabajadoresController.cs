@@ -202,8 +202,7 @@ namespace CreditManagerApi.Controllers
                 }
                 _response.data = cobros;
                 _response.statusCode = HttpStatusCode.OK;
-                var result = Ok(_response);
-                return result;
+                return Ok(_response);
             }
             catch (Exception ex)
             {
@@ -233,8 +232,7 @@ namespace CreditManagerApi.Controllers
                 }
                 _response.data = cobros;
                 _response.statusCode = HttpStatusCode.OK;
-                var result = Ok(_response);
-                return result;
+                return Ok(_response);
             }
             catch (Exception ex)
             {
