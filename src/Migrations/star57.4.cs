@@ -1,9 +1,0 @@
-using Microsoft.EntityFrameworkCore.Migrations;
-
-namespace CreditManagerApi.Migrations
-{
-    /// <inheritdoc />
-    public partial class star57 : Migration
-    {
-    }
-}
