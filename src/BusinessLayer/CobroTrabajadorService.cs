@@ -14,7 +14,7 @@ namespace BusinessLayer
         List<CobroTrabajadorDTOView> GetAll();
         List<CobroTrabajadorDTOView> GetAllTable(Guid idEstado);
         Task<CobroTrabajadorDTOCard> GetAllCard(TokenInfo tokenInfo);
-        List<CobroTrabajadorDTOView> GetAllBY(Guid idTrabajador);
+        List<CobroTrabajadorDTOView> GetAllBY(Guid idTrabajador, TokenInfo tokenInfo);
         List<CobroTrabajadorDTOView> GetAllTrabajador(TokenInfo tokenInfo);
         List<CobroTrabajadorDTOView> GetAllPagoTrabajador(DateOnly fechaFinal, Guid idSubEmpresa, TokenInfo tokenInfo);
         List<CobroTrabajadorDTOView> GetAllPagoTrabajadorIndividual(DateOnly fechaFinal, Guid idTrabajador, Guid idSubEmpresa, TokenInfo tokenInfo);
@@ -59,9 +59,9 @@ namespace BusinessLayer
             };
         }
 
-        public List<CobroTrabajadorDTOView> GetAllBY(Guid idTrabajador)
+        public List<CobroTrabajadorDTOView> GetAllBY(Guid idTrabajador, TokenInfo tokenInfo)
         {
-            var cuotas = Vistas(_context.CobroTrabajadores.Where(c => c.IdTrabajador == idTrabajador));
+            var cuotas = Vistas(_context.CobroTrabajadores.Where(c => c.IdEmpresa == tokenInfo.IdEm && c.IdTrabajador == idTrabajador));
             return cuotas.Count == 0 ? null : cuotas;
         }
 

@@ -132,7 +132,8 @@ namespace CreditManagerApi.Controllers
             {
 
 
-                var cobroTrabajador = _cobroTrabajadorService.GetAllBY(idTrabajdor);
+                Domain.TokenInfo userInfo = _httpTokenService.ObtenerUserEmpresa();
+                var cobroTrabajador = _cobroTrabajadorService.GetAllBY(idTrabajdor, userInfo);
 
                 if (cobroTrabajador == null)
                 {
