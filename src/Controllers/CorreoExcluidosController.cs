@@ -8,6 +8,7 @@ using Microsoft.AspNetCore.Mvc;
 
 namespace CreditManagerApi.Controllers
 {
+    [Authorize]
     [Route("api/[controller]")]
     [ApiController]
     public class CorreoExcluidosController : ControllerBase

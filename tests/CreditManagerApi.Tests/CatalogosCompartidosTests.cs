@@ -143,8 +143,9 @@ namespace CreditManagerApi.Tests
         [Fact]
         public async Task CorreoExcluido_writes_an_address_with_its_date_and_refuses_it_again_and_an_empty_body()
         {
-            var client = _api.CreateClient();
+            var client = _api.ClientFor(ApiFactory.SuperAdmin);
             var correo = $"{Guid.NewGuid():N}@excluido.test";
+            Assert.Equal(HttpStatusCode.Unauthorized, (await _api.CreateClient().PostAsync("api/CorreoExcluidos", Json($$"""{"correo":"{{correo}}"}"""))).StatusCode);
             Assert.Equal(HttpStatusCode.OK, (await client.PostAsync("api/CorreoExcluidos", Json($$"""{"correo":"{{correo}}"}"""))).StatusCode);
             Assert.Equal(DateOnly.FromDateTime(DateTime.Now), (await _api.Db(db => db.CorreosExcluidos.SingleAsync(c => c.Correo == correo))).FechaCreacion);
             var repetido = await client.PostAsync("api/CorreoExcluidos", Json($$"""{"correo":"{{correo}}"}"""));

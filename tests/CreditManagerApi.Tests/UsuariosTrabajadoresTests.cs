@@ -169,7 +169,7 @@ namespace CreditManagerApi.Tests
                 lock (salida) texto = salida.ToString();
                 Assert.Single(texto.Split("MESSAGE FOLLOWS").Skip(1));
                 Assert.Contains("To: destinatario@correo.example", texto);
-                await _api.CreateClient().PostAsJsonAsync("api/CorreoExcluidos", new { correo = "destinatario@correo.example" });
+                await _api.ClientFor(ApiFactory.SuperAdmin).PostAsJsonAsync("api/CorreoExcluidos", new { correo = "destinatario@correo.example" });
                 Assert.Equal((false, "El correo destinatario@correo.example está excluido de los envíos"),
                     await new EmailService().SendEmailAsync("Galnetro", "destinatario@correo.example", "", "Test", "Test", "", ""));
             }
