@@ -14,7 +14,7 @@ namespace BusinessLayer
         List<TrabajadorDTOView> GetAll(TokenInfo tokenInfo);
         List<TrabajadorDTOView> GetAllEmpresaCliente(TokenInfo tokenInfo);
         List<TrabajadorDTOView> GetAllSubEmpresa(TokenInfo tokenInfo, Guid idSubEmpresa);
-        Task<TrabajadorDTOView> GetById(Guid id);
+        Task<TrabajadorDTOView> GetById(Guid id, TokenInfo tokenInfo);
         Task<(bool isExitoso, string msg)> Add(TrabajadorDTOCreate dto, TokenInfo tokenInfo);
         Task Update(Guid id, TrabajadorDTOEdit dto, TokenInfo tokenInfo);
         Task Delete(Guid id);
@@ -62,8 +62,8 @@ namespace BusinessLayer
         public List<TrabajadorDTOView> GetAllSubEmpresa(TokenInfo tokenInfo, Guid idSubEmpresa) =>
             Lista(_context.Trabajadores.Where(t => t.IdEmpresa == tokenInfo.IdEm && t.IdSubEmpresa == idSubEmpresa));
 
-        public Task<TrabajadorDTOView> GetById(Guid id) =>
-            _context.Trabajadores.Where(t => t.Id == id).Select(Vista).FirstOrDefaultAsync();
+        public Task<TrabajadorDTOView> GetById(Guid id, TokenInfo tokenInfo) =>
+            _context.Trabajadores.Where(t => t.IdEmpresa == tokenInfo.IdEm && t.Id == id).Select(Vista).FirstOrDefaultAsync();
 
         /// <summary>Refused when a worker with the same document type and number exists.</summary>
         public async Task<(bool isExitoso, string msg)> Add(TrabajadorDTOCreate dto, TokenInfo tokenInfo)

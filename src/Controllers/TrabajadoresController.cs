@@ -131,7 +131,8 @@ namespace CreditManagerApi.Controllers
               
             try
             {
-                var Trabajador = await _trabajadorService.GetById(id);
+                TokenInfo token = _httpTokenService.ObtenerUserEmpresa();
+                var Trabajador = await _trabajadorService.GetById(id, token);
 
                 if (Trabajador is null)
                 {
@@ -174,7 +175,7 @@ namespace CreditManagerApi.Controllers
 
 
 
-                var Trabajador = await _trabajadorService.GetById(Guid.Parse(token.IdTra));
+                var Trabajador = await _trabajadorService.GetById(Guid.Parse(token.IdTra), token);
 
                 if (Trabajador is null)
                 {
@@ -217,7 +218,7 @@ namespace CreditManagerApi.Controllers
 
                 
 
-                var Trabajador = await _trabajadorService.GetById(Guid.Parse(token.IdTra));
+                var Trabajador = await _trabajadorService.GetById(Guid.Parse(token.IdTra), token);
 
                 if (Trabajador is null)
                 {
@@ -371,7 +372,8 @@ namespace CreditManagerApi.Controllers
             }
             try
             {
-                var data = await _trabajadorService.GetById(id);
+                TokenInfo token = _httpTokenService.ObtenerUserEmpresa();
+                var data = await _trabajadorService.GetById(id, token);
 
                 if (data is null)
                 {
