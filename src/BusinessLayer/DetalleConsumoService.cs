@@ -14,7 +14,7 @@ namespace BusinessLayer
         Task<List<DetalleConsumoDTOView>> GetAll();
         Task<DetalleConsumo> GetById(Guid id);
         Task<DetalleConsumoDTOView> GetBy(Guid id);
-        Task<List<DetalleConsumoDTOView>> GetByTrabajador(Guid idTrabajador);
+        Task<List<DetalleConsumoDTOView>> GetByTrabajador(TokenInfo tokenInfo, Guid idTrabajador);
         List<DetalleConsumoDTOView> GetAllDesembolsos(TokenInfo tokenInfo, Guid idEstado);
         List<DetalleConsumoDTOView> GetAllEnRevisionCobroFijo(TokenInfo tokenInfo);
         List<DetalleConsumoDTOView> GetAllDetalleConsumos(TokenInfo tokenInfo, Guid idEstado);
@@ -70,9 +70,9 @@ namespace BusinessLayer
             return detalle == null ? null : Vista(detalle);
         }
 
-        public async Task<List<DetalleConsumoDTOView>> GetByTrabajador(Guid idTrabajador)
+        public async Task<List<DetalleConsumoDTOView>> GetByTrabajador(TokenInfo tokenInfo, Guid idTrabajador)
         {
-            var detalles = await Consulta().Where(d => d.IdTrabajador == idTrabajador)
+            var detalles = await Consulta().Where(d => d.IdEmpresa == tokenInfo.IdEm && d.IdTrabajador == idTrabajador)
                 .OrderByDescending(d => d.FechaCreacion).ToListAsync();
             return detalles.Count == 0 ? null : detalles.Select(Vista).ToList();
         }

@@ -288,7 +288,8 @@ namespace CreditManagerApi.Controllers
 
             try
             {
-                var eDetalleConsumo = await _detalleConsumoService.GetByTrabajador(idTrabajador);
+                var EmpresaInfo = _httpTokenService.ObtenerUserEmpresa();
+                var eDetalleConsumo = await _detalleConsumoService.GetByTrabajador(EmpresaInfo, idTrabajador);
 
                 if (eDetalleConsumo == null)
                 {
