@@ -148,19 +148,7 @@ namespace CreditManagerApi.Tests
             Assert.Equal(2, (await (await admin.GetAsync($"api/CobroTrabajadores/{ana.Id}")).Body()).Data().GetArrayLength());
             Assert.Equal(HttpStatusCode.NotFound, (await admin.GetAsync($"api/CobroTrabajadores/{Guid.NewGuid()}")).StatusCode);
             Assert.Equal(HttpStatusCode.BadRequest, (await admin.GetAsync($"api/CobroTrabajadores/{Guid.Empty}")).StatusCode);
-            var deOtra = await _api.CrearUsuario("Super Admin"); // moved to a master company of its own: ana's installments answer like missing ones
-            await _api.Db(async db =>
-            {
-                var unico = Guid.NewGuid().ToString("N")[..8];
-                var otra = new EmpresaMaestra
-                {
-                    Id = Guid.NewGuid(), RazonSocial = "Otra " + unico, Nit = unico, Correo = unico + "@otra.test", Direccion = "Calle 7", Telefono = "3009998877",
-                    IdMunicipio = (await db.Municipios.FirstAsync()).Id, Estado = true, FechaCreacion = DateTimeOffset.UtcNow, FechaModificacion = DateTimeOffset.UtcNow
-                };
-                db.EmpresaMaestras.Add(otra);
-                await db.SaveChangesAsync();
-                return await db.Usuarios.Where(u => u.Correo == deOtra).ExecuteUpdateAsync(s => s.SetProperty(x => x.IdEmpresa, otra.Id));
-            });
+            var (_, _, deOtra) = await _api.OtraEmpresaConSuperAdmin(); // a master company of its own: answers like a missing row
             Assert.Equal(HttpStatusCode.NotFound, (await _api.ClientFor(deOtra).GetAsync($"api/CobroTrabajadores/{ana.Id}")).StatusCode);
 
             var idPendiente = await _api.Db(db => db.EstadoCreditos.Where(e => e.Aplica == "CT" && e.Nombre == "Pendiente Por Pagar").Select(e => e.Id).FirstAsync());

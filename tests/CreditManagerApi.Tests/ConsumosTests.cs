@@ -112,19 +112,7 @@ namespace CreditManagerApi.Tests
             var delTrabajador = (await (await admin.GetAsync($"api/DetalleConsumos/trabajador/{trabajador.Id}")).Body()).Data();
             Assert.Equal(id, delTrabajador.EnumerateArray().Single().GetProperty("id").GetGuid());
             Assert.Equal(HttpStatusCode.NotFound, (await admin.GetAsync($"api/DetalleConsumos/trabajador/{Guid.NewGuid()}")).StatusCode);
-            var deOtra = await _api.CrearUsuario("Super Admin"); // moved to a master company of its own: the worker's consumptions answer like missing ones
-            await _api.Db(async db =>
-            {
-                var unico = Guid.NewGuid().ToString("N")[..8];
-                var otra = new EmpresaMaestra
-                {
-                    Id = Guid.NewGuid(), RazonSocial = "Otra " + unico, Nit = unico, Correo = unico + "@otra.test", Direccion = "Calle 7", Telefono = "3009998877",
-                    IdMunicipio = (await db.Municipios.FirstAsync()).Id, Estado = true, FechaCreacion = DateTimeOffset.UtcNow, FechaModificacion = DateTimeOffset.UtcNow
-                };
-                db.EmpresaMaestras.Add(otra);
-                await db.SaveChangesAsync();
-                return await db.Usuarios.Where(u => u.Correo == deOtra).ExecuteUpdateAsync(s => s.SetProperty(x => x.IdEmpresa, otra.Id));
-            });
+            var (_, _, deOtra) = await _api.OtraEmpresaConSuperAdmin(); // a master company of its own: answers like a missing row
             Assert.Equal(HttpStatusCode.NotFound, (await _api.ClientFor(deOtra).GetAsync($"api/DetalleConsumos/trabajador/{trabajador.Id}")).StatusCode);
         }
 

@@ -5,7 +5,7 @@ namespace CreditManagerApi.Tests
 {
     /// <summary>
     /// Rows that tests need before the API can act on them: client companies, workers and users
-    /// of a role, in the seed company, written straight to the test database.
+    /// of a role, in the seed company (or a second one), written straight to the test database.
     /// </summary>
     public static class Datos
     {
@@ -65,6 +65,30 @@ namespace CreditManagerApi.Tests
                 db.Usuarios.Add(usuario);
                 await db.SaveChangesAsync();
                 return usuario.Correo;
+            });
+
+        /// <summary>A second master company with a Super Admin of its own; returns its ids and the user's e-mail.</summary>
+        public static Task<(Guid, Guid, string)> OtraEmpresaConSuperAdmin(this ApiFactory api) =>
+            api.Db(async db =>
+            {
+                var ahora = DateTimeOffset.UtcNow;
+                var unico = Guid.NewGuid().ToString("N")[..8];
+                var municipio = (await db.Municipios.FirstAsync()).Id;
+                var empresa = new EmpresaMaestra
+                {
+                    Id = Guid.NewGuid(), RazonSocial = "Otra " + unico, Nit = unico, Correo = unico + "@otra.test", Direccion = "Calle 7",
+                    Telefono = "3009998877", IdMunicipio = municipio, Estado = true, FechaCreacion = ahora, FechaModificacion = ahora
+                };
+                var usuario = new Usuario
+                {
+                    Id = Guid.NewGuid(), Nombre = "Admin", Apellido = "Otra", Correo = unico + "@admin.otra.test", Contrasena = "x", Estado = true,
+                    FechaCreacion = ahora, FechaModificacion = ahora, IdEmpresa = empresa.Id, IdMunicipio = municipio,
+                    IdRol = (await db.Roles.FirstAsync(r => r.Nombre == "Super Admin")).Id, IdTipoUsuario = (await db.TipoUsuarios.FirstAsync()).Id,
+                    IdUsuarioCreacion = SuperAdminId, IdUsuarioModificacion = SuperAdminId
+                };
+                db.AddRange(empresa, usuario);
+                await db.SaveChangesAsync();
+                return (empresa.Id, usuario.Id, usuario.Correo);
             });
     }
 }

@@ -143,7 +143,7 @@ namespace CreditManagerApi.Tests
         [Fact]
         public async Task Lists_hold_only_the_callers_company_rows()
         {
-            var (idEmpresa, idUsuario, correo) = await OtraEmpresaConSuperAdmin();
+            var (idEmpresa, idUsuario, correo) = await _api.OtraEmpresaConSuperAdmin();
             var otra = _api.ClientFor(correo);
             var seed = _api.ClientFor(ApiFactory.SuperAdmin);
             var casos = new (string url, string[] listas)[]
@@ -199,28 +199,5 @@ namespace CreditManagerApi.Tests
             Assert.NotNull(await Buscar(client, "api/SubEmpresas", "razonSocial", aliada));
             Assert.Null(await Buscar(client, "api/SubEmpresas/Select", "razonSocial", aliada));
         }
-
-        // A second master company with a Super Admin of its own; returns its ids and the user's e-mail.
-        private Task<(Guid, Guid, string)> OtraEmpresaConSuperAdmin() => _api.Db(async db =>
-        {
-            var ahora = DateTimeOffset.UtcNow;
-            var unico = Guid.NewGuid().ToString("N")[..8];
-            var municipio = (await db.Municipios.FirstAsync()).Id;
-            var empresa = new EmpresaMaestra
-            {
-                Id = Guid.NewGuid(), RazonSocial = "Otra " + unico, Nit = unico, Correo = unico + "@otra.test", Direccion = "Calle 7",
-                Telefono = "3009998877", IdMunicipio = municipio, Estado = true, FechaCreacion = ahora, FechaModificacion = ahora
-            };
-            var usuario = new Usuario
-            {
-                Id = Guid.NewGuid(), Nombre = "Admin", Apellido = "Otra", Correo = unico + "@admin.otra.test", Contrasena = "x", Estado = true,
-                FechaCreacion = ahora, FechaModificacion = ahora, IdEmpresa = empresa.Id, IdMunicipio = municipio,
-                IdRol = (await db.Roles.FirstAsync(r => r.Nombre == "Super Admin")).Id, IdTipoUsuario = (await db.TipoUsuarios.FirstAsync()).Id,
-                IdUsuarioCreacion = Datos.SuperAdminId, IdUsuarioModificacion = Datos.SuperAdminId
-            };
-            db.AddRange(empresa, usuario);
-            await db.SaveChangesAsync();
-            return (empresa.Id, usuario.Id, usuario.Correo);
-        });
     }
 }

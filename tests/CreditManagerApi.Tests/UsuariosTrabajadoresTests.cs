@@ -115,19 +115,7 @@ namespace CreditManagerApi.Tests
             Assert.Equal(HttpStatusCode.OK, (await admin.PutAsJsonAsync($"api/Trabajadores/{id}", Cuerpo("Luisa"))).StatusCode);
             var uno = (await (await admin.GetAsync($"api/Trabajadores/{id}")).Body()).Data();
             Assert.Equal(("Luisa", sub.RazonSocial), (uno.GetProperty("primerNombre").GetString(), uno.GetProperty("razonSocialSubEmpresa").GetString()));
-            var deOtra = await _api.CrearUsuario("Super Admin"); // moved to a master company of its own: the worker answers like a missing one
-            await _api.Db(async db =>
-            {
-                var unico = Guid.NewGuid().ToString("N")[..8];
-                var otra = new EmpresaMaestra
-                {
-                    Id = Guid.NewGuid(), RazonSocial = "Otra " + unico, Nit = unico, Correo = unico + "@otra.test", Direccion = "Calle 7", Telefono = "3009998877",
-                    IdMunicipio = t.IdMunicipio, Estado = true, FechaCreacion = DateTimeOffset.UtcNow, FechaModificacion = DateTimeOffset.UtcNow
-                };
-                db.EmpresaMaestras.Add(otra);
-                await db.SaveChangesAsync();
-                return await db.Usuarios.Where(u => u.Correo == deOtra).ExecuteUpdateAsync(s => s.SetProperty(x => x.IdEmpresa, otra.Id));
-            });
+            var (_, _, deOtra) = await _api.OtraEmpresaConSuperAdmin(); // a master company of its own: answers like a missing row
             Assert.Equal(HttpStatusCode.NotFound, (await _api.ClientFor(deOtra).GetAsync($"api/Trabajadores/{id}")).StatusCode);
 
             var consulta = (await (await admin.GetAsync($"api/Trabajadores/Consultar?idTdocumento={t.IdTipoDoc}&numDocumento={numDoc}")).Body()).Data();
