@@ -18,7 +18,7 @@ namespace BusinessLayer
         Task<(bool isExitoso, string msg)> Add(TrabajadorDTOCreate dto, TokenInfo tokenInfo);
         Task Update(Guid id, TrabajadorDTOEdit dto, TokenInfo tokenInfo);
         Task Delete(Guid id);
-        Task<(bool isExitoso, string msg, TrabajadorConsultaDTOView data)> GetByConsultar(Guid idTipoDocumento, string numDocumento);
+        Task<(bool isExitoso, string msg, TrabajadorConsultaDTOView data)> GetByConsultar(Guid idTipoDocumento, string numDocumento, TokenInfo tokenInfo);
     }
 
     /// <summary>
@@ -98,9 +98,9 @@ namespace BusinessLayer
         }
 
         /// <summary>The worker with that document, its client company and its credits; a message when there is none.</summary>
-        public async Task<(bool isExitoso, string msg, TrabajadorConsultaDTOView data)> GetByConsultar(Guid idTipoDocumento, string numDocumento)
+        public async Task<(bool isExitoso, string msg, TrabajadorConsultaDTOView data)> GetByConsultar(Guid idTipoDocumento, string numDocumento, TokenInfo tokenInfo)
         {
-            var trabajador = await _context.Trabajadores.Where(t => t.IdTipoDoc == idTipoDocumento && t.NumDoc == numDocumento)
+            var trabajador = await _context.Trabajadores.Where(t => t.IdEmpresa == tokenInfo.IdEm && t.IdTipoDoc == idTipoDocumento && t.NumDoc == numDocumento)
                 .Select(Vista).FirstOrDefaultAsync();
             if (trabajador is null) return (false, "No existe un trabajador con ese documento.", null);
 

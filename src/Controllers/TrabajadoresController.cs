@@ -295,7 +295,7 @@ namespace CreditManagerApi.Controllers
             try
             {
                 var token = _httpTokenService.ObtenerUserEmpresa();
-                var resultado = await _trabajadorService.GetByConsultar(idTdocumento, numDocumento); 
+                var resultado = await _trabajadorService.GetByConsultar(idTdocumento, numDocumento, token); 
 
                 if (resultado.data is null)
                 {

@@ -123,6 +123,7 @@ namespace CreditManagerApi.Tests
             Assert.Equal(sub.Nit, consulta.GetProperty("empresa").GetProperty("nit").GetString());
             Assert.Equal(0, consulta.GetProperty("creditos").GetArrayLength());
             await AssertRefused(await admin.GetAsync($"api/Trabajadores/Consultar?idTdocumento={t.IdTipoDoc}&numDocumento=000"), "No existe un trabajador con ese documento.");
+            await AssertRefused(await _api.ClientFor(deOtra).GetAsync($"api/Trabajadores/Consultar?idTdocumento={t.IdTipoDoc}&numDocumento={numDoc}"), "No existe un trabajador con ese documento.");
 
             Assert.Equal(HttpStatusCode.OK, (await admin.DeleteAsync($"api/Trabajadores/{id}")).StatusCode);
             Assert.Equal(HttpStatusCode.NotFound, (await admin.GetAsync($"api/Trabajadores/{id}")).StatusCode);
