@@ -9,7 +9,7 @@ namespace BusinessLayer
     public interface ICobroAliadoService
     {
         List<CobroPagoAliadoDTOView> GetAllTable(Guid idEstadoCobro, TokenInfo tokenInfo);
-        Task<CobroPagoAliadoDTOView> GetBy(Guid id);
+        Task<CobroPagoAliadoDTOView> GetBy(Guid id, TokenInfo tokenInfo);
         Task<(bool, string)> Update(Guid id, CambioEstado cambioEstado, TokenInfo tokenInfo);
     }
 
@@ -33,14 +33,14 @@ namespace BusinessLayer
                 .ToList();
         }
 
-        public async Task<CobroPagoAliadoDTOView> GetBy(Guid id)
+        public async Task<CobroPagoAliadoDTOView> GetBy(Guid id, TokenInfo tokenInfo)
         {
-            return await Vista(_context.CobroAliados.Where(c => c.Id == id)).FirstOrDefaultAsync();
+            return await Vista(_context.CobroAliados.Where(c => c.Id == id && c.IdEmpresa == tokenInfo.IdEm)).FirstOrDefaultAsync();
         }
 
         public async Task<(bool, string)> Update(Guid id, CambioEstado cambioEstado, TokenInfo tokenInfo)
         {
-            var cobro = await _context.CobroAliados.FirstOrDefaultAsync(c => c.Id == id);
+            var cobro = await _context.CobroAliados.FirstOrDefaultAsync(c => c.Id == id && c.IdEmpresa == tokenInfo.IdEm);
             if (cobro == null)
                 return (false, "Cobro Aliado No Existe");
             if (!await _context.EstadoCobroPagos.AnyAsync(e => e.Id == cambioEstado.IdEstado))

@@ -11,8 +11,8 @@ namespace BusinessLayer
 {
     public interface ICobroTrabajadorService
     {
-        List<CobroTrabajadorDTOView> GetAll();
-        List<CobroTrabajadorDTOView> GetAllTable(Guid idEstado);
+        List<CobroTrabajadorDTOView> GetAll(TokenInfo tokenInfo);
+        List<CobroTrabajadorDTOView> GetAllTable(Guid idEstado, TokenInfo tokenInfo);
         Task<CobroTrabajadorDTOCard> GetAllCard(TokenInfo tokenInfo);
         List<CobroTrabajadorDTOView> GetAllBY(Guid idTrabajador, TokenInfo tokenInfo);
         List<CobroTrabajadorDTOView> GetAllTrabajador(TokenInfo tokenInfo);
@@ -38,10 +38,10 @@ namespace BusinessLayer
             _context = context;
         }
 
-        public List<CobroTrabajadorDTOView> GetAll() => Vistas(_context.CobroTrabajadores);
+        public List<CobroTrabajadorDTOView> GetAll(TokenInfo tokenInfo) => Vistas(_context.CobroTrabajadores.Where(c => c.IdEmpresa == tokenInfo.IdEm));
 
-        public List<CobroTrabajadorDTOView> GetAllTable(Guid idEstado) =>
-            Vistas(_context.CobroTrabajadores.Where(c => c.IdEstadoCredito == idEstado));
+        public List<CobroTrabajadorDTOView> GetAllTable(Guid idEstado, TokenInfo tokenInfo) =>
+            Vistas(_context.CobroTrabajadores.Where(c => c.IdEmpresa == tokenInfo.IdEm && c.IdEstadoCredito == idEstado));
 
         public async Task<CobroTrabajadorDTOCard> GetAllCard(TokenInfo tokenInfo)
         {

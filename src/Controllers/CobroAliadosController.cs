@@ -61,7 +61,8 @@ namespace CreditManagerApi.Controllers
             }
             try
             {
-                var data = await _cobroAliadoService.GetBy(id);
+                var infoToken = _httpTokenService.ObtenerUserEmpresa();
+                var data = await _cobroAliadoService.GetBy(id, infoToken);
                 if (data == null)
                 {
                     _response.msg = "El Cobro Aliado no existe";

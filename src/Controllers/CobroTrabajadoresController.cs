@@ -34,7 +34,8 @@ namespace CreditManagerApi.Controllers
         {
             try
             {
-                var cobroTrabajador = _cobroTrabajadorService.GetAll();
+                Domain.TokenInfo userInfo = _httpTokenService.ObtenerUserEmpresa();
+                var cobroTrabajador = _cobroTrabajadorService.GetAll(userInfo);
 
                 if (!cobroTrabajador.Any())
                 {
@@ -63,7 +64,8 @@ namespace CreditManagerApi.Controllers
         {
             try
             {
-                var cobroTrabajador = _cobroTrabajadorService.GetAllTable(idEstado);
+                Domain.TokenInfo userInfo = _httpTokenService.ObtenerUserEmpresa();
+                var cobroTrabajador = _cobroTrabajadorService.GetAllTable(idEstado, userInfo);
 
                 if (!cobroTrabajador.Any())
                 {

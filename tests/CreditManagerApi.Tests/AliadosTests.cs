@@ -143,6 +143,9 @@ namespace CreditManagerApi.Tests
                 Assert.Equal(HttpStatusCode.BadRequest, (await client.GetAsync($"{url}/{Guid.Empty}")).StatusCode);
                 Assert.Equal(HttpStatusCode.NoContent, (await client.GetAsync($"{url}/{Guid.NewGuid()}")).StatusCode);
             }
+            var otra = _api.ClientFor((await _api.OtraEmpresaConSuperAdmin()).Item3); // another master company: the collection is none of its own
+            Assert.Equal(HttpStatusCode.NoContent, (await otra.GetAsync($"api/CobroAliados/{idCobro}")).StatusCode);
+            Assert.Equal(HttpStatusCode.BadRequest, (await otra.PutAsJsonAsync($"api/CobroAliados/{idCobro}", pagado)).StatusCode);
         }
     }
 }

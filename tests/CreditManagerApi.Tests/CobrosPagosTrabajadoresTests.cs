@@ -156,6 +156,8 @@ namespace CreditManagerApi.Tests
             Assert.Equal(2, tabla.Count(c => c.GetProperty("idTrabajador").GetGuid() == ana.Id));
             Assert.All(tabla, c => Assert.Equal("Pendiente Por Pagar", c.GetProperty("nombreEstado").GetString()));
             Assert.Contains((await (await admin.GetAsync("api/CobroTrabajadores")).Body()).Data().EnumerateArray(), c => c.GetProperty("idTrabajador").GetGuid() == ana.Id);
+            foreach (var url in new[] { "api/CobroTrabajadores", $"api/CobroTrabajadores/Tabla/{idPendiente}" }) // the other company sees none of them
+                Assert.Equal(HttpStatusCode.NotFound, (await _api.ClientFor(deOtra).GetAsync(url)).StatusCode);
         }
 
         [Fact]
