@@ -13,6 +13,13 @@ namespace CreditManagerApi.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
+            // The detail rows' key to CreditoConsumos needs that table first.
+            var creditoConsumos = new CreditoConsumosSchema();
+            migrationBuilder.CreateTable(
+                name: "CreditoConsumos",
+                columns: creditoConsumos.DefineColumns,
+                constraints: creditoConsumos.CreateTable);
+
             // The boolean column has a database default of false, so an insert that omits it
             // stores false rather than failing the not-null rule. The text columns have no
             // default, and only the ID number is required.
