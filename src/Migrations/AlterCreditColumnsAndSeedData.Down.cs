@@ -8,6 +8,9 @@ namespace CreditManagerApi.Migrations
     {
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.Sql(
+                "ALTER TABLE \"Creditos\" ALTER COLUMN \"PorcTasaInteres\" TYPE numeric(7,6) USING \"PorcTasaInteres\"::numeric(7,6), ALTER COLUMN \"CupoDisponible\" TYPE numeric(18,2) USING \"CupoDisponible\"::numeric(18,2), ALTER COLUMN \"CupoConsumido\" TYPE numeric(18,2) USING \"CupoConsumido\"::numeric(18,2), ALTER COLUMN \"CupoAprobado\" TYPE numeric(18,2) USING \"CupoAprobado\"::numeric(18,2);");
+
             migrationBuilder.AlterColumn<decimal>(
                 name: "PorcTasaInteres",
                 table: "Creditos",
