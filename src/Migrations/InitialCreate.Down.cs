@@ -30,13 +30,11 @@ namespace CreditManagerApi.Migrations
                 name: "FK_NivelesRiesgos_Usuarios_IdUsuarioModificacion",
                 table: "NivelesRiesgos");
 
-            migrationBuilder.DropForeignKey(
-                name: "FK_SubEmpresas_Usuarios_IdUsuarioModificacion",
-                table: "SubEmpresas");
+            migrationBuilder.Sql(
+                "ALTER TABLE \"SubEmpresas\" DROP CONSTRAINT IF EXISTS \"FK_SubEmpresas_Usuarios_IdUsuarioModificacion\";");
 
-            migrationBuilder.DropForeignKey(
-                name: "FK_Trabajadores_Usuarios_IdUsuarioModificacion",
-                table: "Trabajadores");
+            migrationBuilder.Sql(
+                "ALTER TABLE \"Trabajadores\" DROP CONSTRAINT IF EXISTS \"FK_Trabajadores_Usuarios_IdUsuarioModificacion\";");
 
             migrationBuilder.DropTable(
                 name: "Documentos");
