@@ -18,6 +18,14 @@ namespace CreditManagerApi.Tests
             .UseNpgsql("Host=127.0.0.1;Port=5432;Database=creditmanager_migrations;Username=postgres;Password=postgres")
             .Options);
 
+        /// <summary>The SQL that rolls back (down) or applies (up) the one migration named.</summary>
+        private static string OneMigration(string id, bool down)
+        {
+            var ids = Context().Database.GetMigrations().ToList();
+            var before = ids[ids.IndexOf(id) - 1];
+            return Context().GetService<IMigrator>().GenerateScript(down ? id : before, down ? before : id);
+        }
+
         [Fact]
         public void Migrations_are_listed_once_each_in_order()
         {
@@ -47,6 +55,29 @@ namespace CreditManagerApi.Tests
 
             var names = Regex.Matches(create.Groups[1].Value, "^\\s*\"(\\w+)\" ", RegexOptions.Multiline).Select(m => m.Groups[1].Value);
             Assert.Equal(columns.Split(' '), names);
+        }
+
+        [Theory]
+        [InlineData("PorcTasaInteres", "numeric(7,6)")]
+        [InlineData("CupoDisponible", "numeric(18,2)")]
+        [InlineData("CupoConsumido", "numeric(18,2)")]
+        [InlineData("CupoAprobado", "numeric(18,2)")]
+        public void Down_of_18_casts_the_credit_text_back_to_numeric(string column, string type)
+        {
+            var change = Regex.Match(OneMigration("20250131185320_18", down: true), $"ALTER COLUMN \"{column}\" TYPE (numeric\\([\\d,]+\\)( USING \"\\w+\"::numeric\\([\\d,]+\\))?)");
+            Assert.Equal($"{type} USING \"{column}\"::{type}", change.Groups[1].Value);
+        }
+
+        [Fact]
+        public void Down_of_InitialCreate_drops_only_the_constraints_its_Up_made_on_its_tables()
+        {
+            var up = OneMigration("20241001231418_InitialCreate", down: false);
+            var tables = Regex.Matches(up, "CREATE TABLE \"(\\w+)\"").Select(m => m.Groups[1].Value).ToList();
+            var drops = Regex.Matches(OneMigration("20241001231418_InitialCreate", down: true), "ALTER TABLE \"(\\w+)\" DROP CONSTRAINT \"(\\w+)\"")
+                .Where(m => tables.Contains(m.Groups[1].Value)).ToList();
+
+            Assert.NotEmpty(drops);
+            Assert.All(drops, m => Assert.Contains($"CONSTRAINT \"{m.Groups[2].Value}\" ", up));
         }
     }
 }
