@@ -13,6 +13,12 @@ namespace CreditManagerApi.Migrations
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.Sql(
+                "ALTER TABLE \"DetalleConsumos\" ALTER COLUMN \"ValorTarjeta\" TYPE numeric(18,2) USING \"ValorTarjeta\"::numeric(18,2), ALTER COLUMN \"ValorFirmaE\" TYPE numeric(18,2) USING \"ValorFirmaE\"::numeric(18,2), ALTER COLUMN \"ValorAval\" TYPE numeric(18,2) USING \"ValorAval\"::numeric(18,2), ALTER COLUMN \"MontoCuotas\" TYPE numeric(18,2) USING \"MontoCuotas\"::numeric(18,2), ALTER COLUMN \"MontoConsumo\" TYPE numeric(18,2) USING \"MontoConsumo\"::numeric(18,2);");
+
+            migrationBuilder.Sql(
+                "ALTER TABLE \"CobroTrabajadores\" ALTER COLUMN \"ValorPendiente\" TYPE numeric(18,2) USING \"ValorPendiente\"::numeric(18,2), ALTER COLUMN \"ValorPago\" TYPE numeric(18,2) USING \"ValorPago\"::numeric(18,2), ALTER COLUMN \"MontoCuotaSinIntereses\" TYPE numeric(18,2) USING \"MontoCuotaSinIntereses\"::numeric(18,2), ALTER COLUMN \"MontoCuota\" TYPE numeric(18,2) USING \"MontoCuota\"::numeric(18,2);");
+
             // Converting text back to numeric(18,2) needs every stored string in this column to
             // parse as a number. A single value such as "abc" makes the cast fail and stops the
             // rollback.

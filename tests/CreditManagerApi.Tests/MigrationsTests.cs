@@ -58,13 +58,15 @@ namespace CreditManagerApi.Tests
         }
 
         [Theory]
-        [InlineData("PorcTasaInteres", "numeric(7,6)")]
-        [InlineData("CupoDisponible", "numeric(18,2)")]
-        [InlineData("CupoConsumido", "numeric(18,2)")]
-        [InlineData("CupoAprobado", "numeric(18,2)")]
-        public void Down_of_18_casts_the_credit_text_back_to_numeric(string column, string type)
+        [InlineData("20250131185320_18", "PorcTasaInteres", "numeric(7,6)")]
+        [InlineData("20250131185320_18", "CupoDisponible", "numeric(18,2)")]
+        [InlineData("20250131185320_18", "CupoConsumido", "numeric(18,2)")]
+        [InlineData("20250131185320_18", "CupoAprobado", "numeric(18,2)")]
+        [InlineData("20250201012110_19", "MontoConsumo", "numeric(18,2)")]
+        [InlineData("20250201012110_19", "MontoCuota", "numeric(18,2)")]
+        public void Down_casts_the_amount_text_back_to_numeric(string id, string column, string type)
         {
-            var change = Regex.Match(OneMigration("20250131185320_18", down: true), $"ALTER COLUMN \"{column}\" TYPE (numeric\\([\\d,]+\\)( USING \"\\w+\"::numeric\\([\\d,]+\\))?)");
+            var change = Regex.Match(OneMigration(id, down: true), $"ALTER COLUMN \"{column}\" TYPE (numeric\\([\\d,]+\\)( USING \"\\w+\"::numeric\\([\\d,]+\\))?)");
             Assert.Equal($"{type} USING \"{column}\"::{type}", change.Groups[1].Value);
         }
 
