@@ -48,5 +48,14 @@ namespace CreditManagerApi.Tests
             var names = Regex.Matches(create.Groups[1].Value, "^\\s*\"(\\w+)\" ", RegexOptions.Multiline).Select(m => m.Groups[1].Value);
             Assert.Equal(columns.Split(' '), names);
         }
+
+        [Theory]
+        [InlineData("CobroTrabajadores", "EstadoCreditoId", "FK_CobroTrabajadores_EstadoCreditos_EstadoCreditoId")]
+        public void Added_key_column_is_filled_before_its_foreign_key(string table, string column, string foreignKey)
+        {
+            var steps = Regex.Match(Script, $"ALTER TABLE \"{table}\" ADD \"{column}\" uuid NOT NULL DEFAULT '00000000-0000-0000-0000-000000000000';.*?ADD CONSTRAINT \"{foreignKey}\"", RegexOptions.Singleline);
+            Assert.True(steps.Success);
+            Assert.Matches($"UPDATE \"{table}\" (AS \\w+ )?SET \"{column}\" = ", steps.Value);
+        }
     }
 }
