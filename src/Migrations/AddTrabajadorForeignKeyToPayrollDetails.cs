@@ -17,16 +17,21 @@ namespace CreditManagerApi.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // The column is non-nullable, so every existing DetallePagoTrabajadores row gets the
-            // default given here. The foreign key added at the end then checks those values
-            // against Trabajadores.Id. It also rejects later inserts that omit a real worker Id.
-            // This step must stay first, because the index and the key both name this column.
+            // The column is non-nullable, so every existing DetallePagoTrabajadores row first gets
+            // the default given here; the statement right after replaces it with the worker of the
+            // row's CobroTrabajadores installment. The foreign key added at the end then checks
+            // those values against Trabajadores.Id. It also rejects later inserts that omit a real
+            // worker Id. This step must stay first, because the index and the key both name this
+            // column.
             migrationBuilder.AddColumn<Guid>(
                 name: "IdTrabajador",
                 table: "DetallePagoTrabajadores",
                 type: "uuid",
                 nullable: false,
                 defaultValue: new Guid("00000000-0000-0000-0000-000000000000"));
+
+            migrationBuilder.Sql(
+                "UPDATE \"DetallePagoTrabajadores\" AS d SET \"IdTrabajador\" = c.\"IdTrabajador\" FROM \"CobroTrabajadores\" AS c WHERE c.\"Id\" = d.\"IdCobroTrabajador\";");
 
             // From here until the index, every step only rewrites audit timestamps of seeded
             // reference rows and does not touch the new column. Each UpdateData matches one row by
@@ -1087,9 +1092,9 @@ namespace CreditManagerApi.Migrations
             // Added last because the column and its index must already exist. Restrict makes the
             // database reject deleting a Trabajadores row while any DetallePagoTrabajadores row
             // still points to it, so those detail rows have to be removed or repointed first.
-            // Adding the constraint also checks every existing row. Any row that only got the
-            // column default from the first step must match an Id in Trabajadores, or this step
-            // fails.
+            // Adding the constraint also checks every existing row; each holds the worker copied
+            // from its CobroTrabajadores row, which that table's own key already ties to
+            // Trabajadores.
             migrationBuilder.AddForeignKey(
                 name: "FK_DetallePagoTrabajadores_Trabajadores_IdTrabajador",
                 table: "DetallePagoTrabajadores",

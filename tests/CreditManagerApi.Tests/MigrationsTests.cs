@@ -51,6 +51,7 @@ namespace CreditManagerApi.Tests
 
         [Theory]
         [InlineData("CobroTrabajadores", "EstadoCreditoId", "FK_CobroTrabajadores_EstadoCreditos_EstadoCreditoId")]
+        [InlineData("DetallePagoTrabajadores", "IdTrabajador", "FK_DetallePagoTrabajadores_Trabajadores_IdTrabajador")]
         public void Added_key_column_is_filled_before_its_foreign_key(string table, string column, string foreignKey)
         {
             var steps = Regex.Match(Script, $"ALTER TABLE \"{table}\" ADD \"{column}\" uuid NOT NULL DEFAULT '00000000-0000-0000-0000-000000000000';.*?ADD CONSTRAINT \"{foreignKey}\"", RegexOptions.Singleline);
