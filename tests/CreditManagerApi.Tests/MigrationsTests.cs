@@ -81,5 +81,13 @@ namespace CreditManagerApi.Tests
             Assert.NotEmpty(drops);
             Assert.All(drops, m => Assert.Contains($"CONSTRAINT \"{m.Groups[2].Value}\" ", up));
         }
+
+        [Fact]
+        public void Added_worker_column_of_payroll_details_is_filled_before_its_foreign_key()
+        {
+            var steps = Regex.Match(Script, "ALTER TABLE \"DetallePagoTrabajadores\" ADD \"IdTrabajador\" uuid NOT NULL DEFAULT '00000000-0000-0000-0000-000000000000';.*?ADD CONSTRAINT \"FK_DetallePagoTrabajadores_Trabajadores_IdTrabajador\"", RegexOptions.Singleline);
+            Assert.True(steps.Success);
+            Assert.Contains("UPDATE \"DetallePagoTrabajadores\" AS d SET \"IdTrabajador\" = c.\"IdTrabajador\"", steps.Value);
+        }
     }
 }
