@@ -22,6 +22,9 @@ namespace CreditManagerApi.Migrations
                 nullable: false,
                 defaultValue: new Guid("00000000-0000-0000-0000-000000000000"));
 
+            migrationBuilder.Sql(
+                "UPDATE \"CobroTrabajadores\" SET \"EstadoCreditoId\" = \"IdEstadoCredito\" WHERE \"IdEstadoCredito\" IS NOT NULL;");
+
             migrationBuilder.UpdateData(
                 table: "Departamentos",
                 keyColumn: "Id",
@@ -867,6 +870,11 @@ namespace CreditManagerApi.Migrations
                 principalTable: "EstadoCreditos",
                 principalColumn: "Id",
                 onDelete: ReferentialAction.Cascade);
+
+            migrationBuilder.AddCheckConstraint(
+                name: "CK_CobroTrabajadores_IdEstadoCredito",
+                table: "CobroTrabajadores",
+                sql: "\"IdEstadoCredito\" = \"EstadoCreditoId\"");
         }
     }
 }

@@ -28,10 +28,9 @@ namespace CreditManagerApi.Migrations
                 name: "IX_CobroTrabajadores_EstadoCreditoId",
                 table: "CobroTrabajadores");
 
-            // Dropping the column permanently discards every EstadoCreditoId value stored on
-            // CobroTrabajadores rows. Running Up again brings back only what Up itself defines,
-            // not the values lost here. Back up that column before reverting a database that holds
-            // real collection records.
+            // Dropping the column discards its EstadoCreditoId values, and with them the check
+            // constraint that Up adds. That constraint kept each value equal to the row's
+            // IdEstadoCredito, which stays, and running Up again copies them back from there.
             migrationBuilder.DropColumn(
                 name: "EstadoCreditoId",
                 table: "CobroTrabajadores");

@@ -40,6 +40,11 @@ namespace CreditManagerApi.Migrations
             migrationBuilder.Sql(
                 "UPDATE \"CobroTrabajadores\" SET \"EstadoCreditoId\" = \"IdEstadoCredito\" WHERE \"IdEstadoCredito\" IS NOT NULL;");
 
+            migrationBuilder.AddCheckConstraint(
+                name: "CK_CobroTrabajadores_IdEstadoCredito",
+                table: "CobroTrabajadores",
+                sql: "\"IdEstadoCredito\" = \"EstadoCreditoId\"");
+
             // The UpdateData calls from here on only rewrite FechaCreacion (and FechaModificacion
             // where listed) on fixed reference rows. Each row is matched by its Id. No row is
             // added or removed, and no other column changes. Every value uses a zero offset, so it

@@ -29,9 +29,9 @@ namespace CreditManagerApi.Migrations
                 name: "IX_CobroTrabajadores_EstadoCreditoId",
                 table: "CobroTrabajadores");
 
-            // Dropping EstadoCreditoId loses every credit-status value stored in it. Nothing in Up
-            // copies those values into IdEstadoCredito, so existing CobroTrabajadores rows keep
-            // whatever IdEstadoCredito already holds.
+            // Dropping EstadoCreditoId also drops the check constraint that star126 put on it. That
+            // constraint kept it equal to IdEstadoCredito on every row, so no credit status is lost
+            // and nothing has to be copied into IdEstadoCredito first.
             migrationBuilder.DropColumn(
                 name: "EstadoCreditoId",
                 table: "CobroTrabajadores");

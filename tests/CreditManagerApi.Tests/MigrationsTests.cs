@@ -48,5 +48,17 @@ namespace CreditManagerApi.Tests
             var names = Regex.Matches(create.Groups[1].Value, "^\\s*\"(\\w+)\" ", RegexOptions.Multiline).Select(m => m.Groups[1].Value);
             Assert.Equal(columns.Split(' '), names);
         }
+
+        [Theory]
+        [InlineData("20240922043237_star125", "20240922060429_star126", "CobroTrabajadores", "IdEstadoCredito", "EstadoCreditoId")]
+        [InlineData("20240922060611_star127", "20240922060429_star126", "CobroTrabajadores", "IdEstadoCredito", "EstadoCreditoId")]
+        public void Added_duplicate_key_column_takes_and_keeps_the_value_of_the_Id_column(string from, string to, string table, string id, string duplicate)
+        {
+            var script = Context().GetService<IMigrator>().GenerateScript(from, to);
+
+            var copy = script.IndexOf($"UPDATE \"{table}\" SET \"{duplicate}\" = \"{id}\"");
+            Assert.InRange(copy, 0, script.IndexOf($"FOREIGN KEY (\"{duplicate}\")"));
+            Assert.Contains($"ADD CONSTRAINT \"CK_{table}_{id}\" CHECK (\"{id}\" = \"{duplicate}\")", script);
+        }
     }
 }
