@@ -34,6 +34,11 @@ namespace CreditManagerApi.Migrations
             migrationBuilder.Sql(
                 "UPDATE \"Solicitudes\" SET \"TrabajadorId\" = \"IdTrabajador\" WHERE \"IdTrabajador\" IS NOT NULL;");
 
+            migrationBuilder.AddCheckConstraint(
+                name: "CK_Solicitudes_IdTrabajador",
+                table: "Solicitudes",
+                sql: "\"IdTrabajador\" = \"TrabajadorId\"");
+
             migrationBuilder.AlterColumn<Guid>(
                 name: "IdTipoPago",
                 table: "Creditos",
