@@ -870,6 +870,11 @@ namespace CreditManagerApi.Migrations
                 principalTable: "EstadoCreditos",
                 principalColumn: "Id",
                 onDelete: ReferentialAction.Cascade);
+
+            migrationBuilder.AddCheckConstraint(
+                name: "CK_CobroTrabajadores_IdEstadoCredito",
+                table: "CobroTrabajadores",
+                sql: "\"IdEstadoCredito\" = \"EstadoCreditoId\"");
         }
     }
 }

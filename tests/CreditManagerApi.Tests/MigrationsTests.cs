@@ -89,5 +89,18 @@ namespace CreditManagerApi.Tests
             Assert.True(steps.Success);
             Assert.Contains("UPDATE \"DetallePagoTrabajadores\" AS d SET \"IdTrabajador\" = c.\"IdTrabajador\"", steps.Value);
         }
+
+        [Theory]
+        [InlineData("20240922043237_star125", "20240922060429_star126", "CobroTrabajadores", "IdEstadoCredito", "EstadoCreditoId")]
+        [InlineData("20240922060611_star127", "20240922060429_star126", "CobroTrabajadores", "IdEstadoCredito", "EstadoCreditoId")]
+        [InlineData("20240908055713_start274554h", "20240907215804_start274554", "Solicitudes", "IdTrabajador", "TrabajadorId")]
+        public void Added_duplicate_key_column_takes_and_keeps_the_value_of_the_Id_column(string from, string to, string table, string id, string duplicate)
+        {
+            var script = Context().GetService<IMigrator>().GenerateScript(from, to);
+
+            var copy = script.IndexOf($"UPDATE \"{table}\" SET \"{duplicate}\" = \"{id}\"");
+            Assert.InRange(copy, 0, script.IndexOf($"FOREIGN KEY (\"{duplicate}\")"));
+            Assert.Contains($"ADD CONSTRAINT \"CK_{table}_{id}\" CHECK (\"{id}\" = \"{duplicate}\")", script);
+        }
     }
 }
