@@ -91,12 +91,12 @@ namespace CreditManagerApi.Tests
         }
 
         [Theory]
-        [InlineData("20240922043237_star125", "20240922060429_star126", "CobroTrabajadores", "IdEstadoCredito", "EstadoCreditoId")]
-        [InlineData("20240922060611_star127", "20240922060429_star126", "CobroTrabajadores", "IdEstadoCredito", "EstadoCreditoId")]
-        [InlineData("20240908055713_start274554h", "20240907215804_start274554", "Solicitudes", "IdTrabajador", "TrabajadorId")]
-        public void Added_duplicate_key_column_takes_and_keeps_the_value_of_the_Id_column(string from, string to, string table, string id, string duplicate)
+        [InlineData("20240922060429_star126", false, "CobroTrabajadores", "IdEstadoCredito", "EstadoCreditoId")]
+        [InlineData("20240922060611_star127", true, "CobroTrabajadores", "IdEstadoCredito", "EstadoCreditoId")]
+        [InlineData("20240908055713_start274554h", true, "Solicitudes", "IdTrabajador", "TrabajadorId")]
+        public void Added_duplicate_key_column_takes_and_keeps_the_value_of_the_Id_column(string migration, bool down, string table, string id, string duplicate)
         {
-            var script = Context().GetService<IMigrator>().GenerateScript(from, to);
+            var script = OneMigration(migration, down);
 
             var copy = script.IndexOf($"UPDATE \"{table}\" SET \"{duplicate}\" = \"{id}\"");
             Assert.InRange(copy, 0, script.IndexOf($"FOREIGN KEY (\"{duplicate}\")"));
